@@ -1,0 +1,6 @@
+namespace 机械设计
+{
+    public partial class 窗体_Form1
+    {
+    }
+}
