@@ -9,7 +9,7 @@ namespace 机械设计
     /// </summary>
     public class BellevilleSpringZu
     {
-        public BSZ_Parameters Para = null;
+        public BSZ_Parameters Para;
 
         private double K1 = 0;
         private double K2 = 0;

@@ -632,6 +632,8 @@ namespace 机械设计
             ((ISupportInitialize)this).BeginInit();
             this.SuspendLayout();
             this.timer1.Interval = 20;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            this.Scroll += new ScrollEventHandler(this.DataGridViewEx_Scroll);
             ((ISupportInitialize)this).EndInit();
             this.ResumeLayout(false);
         }

@@ -1,13 +1,4 @@
 using System.Windows.Forms;
-using 机械设计.窗体参数;
-using static 机械设计.选项卡.选项卡_FSS;
-using static 机械设计.选项卡.选项卡_LS;
-using static 机械设计.选项卡.选项卡_AS;
-using static 机械设计.选项卡.选项卡_BS;
-using static 机械设计.选项卡.选项卡_TS;
-using static 机械设计.选项卡.选项卡_ES;
-using static 机械设计.选项卡.选项卡_CS;
-using static 机械设计.选项卡.选项卡_WS;
 
 namespace 机械设计
 {

@@ -57,7 +57,7 @@ namespace 机械设计
 			{
 				return;
 			}
-			Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+			Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
 			// Keeps SaveAs overwriting an existing file, and Close on the unsaved workbook, from
 			// raising prompts in the hidden Excel instance.
 			application.DisplayAlerts = false;

@@ -30,7 +30,7 @@ namespace 机械设计
         /// heading and a table of spring steels whose rows come from 材料数据. Panel is cleared first,
         /// so each call starts from an empty panel instead of stacking onto the previous page.
         /// </summary>
-        private void Spring_CommonlyMaterial()
+        internal static void Spring_CommonlyMaterial(Control Panel)
         {
             Panel.Controls.Clear();
 

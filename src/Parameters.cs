@@ -220,6 +220,9 @@ namespace 机械设计
         public string Life;                                                             // 碟簧的疲劳寿命
 
         public string INFO;
+
+        //载入界面初始状态：厚度取自界面，报告单为空
+        public void Load_Billow(NumBox t) { this.t = t.Value; INFO = ""; }
     }
 
     /// <summary>
@@ -327,6 +330,9 @@ namespace 机械设计
         public int Data_Num;
 
         public string INFO;
+
+        //载入界面初始状态：报告单为空
+        public void Load_Billow() { INFO = ""; }
     }
 
     /// <summary>
@@ -608,6 +614,8 @@ namespace 机械设计
         public double W;                                                                //板簧真实自振频率
         public string Sj;                                                               // 板簧疲劳强度
         public string INFO;
+
+        public void Load_Billow() { INFO = ""; }
     }
 
     /// <summary>
@@ -674,5 +682,28 @@ namespace 机械设计
         public string INFO;
         public string _T1;
 
+        public void Load_FSS() { INFO = ""; }
+    }
+
+    public struct AS_Parameters
+    {
+        public bool Type, MachPre;
+        public int Material;
+        public double A1, A2, a1, a2, Beta, D, D01, D02, D1, D2, Delta0, Delta2, DeltaJ, E, F1, F2, FR, Fai, Fp, Fs;
+        public double Gama1, Gama2, H0, H1, H2, Hb, hh, Miu, n, n0, Nu, Rou, S1, S2, Sh;
+        public double Sigma1, Sigma1S, Sigma1p, Sigma2, Sigma2S, Sigma2max, Sigma2maxS, Sigma2p, SigmaS, Sp, Ss, Theta, V, W0, W2, b1, b2, m;
+        public string Rw, Sj, SjS, INFO;
+
+        //材料：界面所示材料在 材料数据.AS_MaterialType 中的序号
+        public void Load_AS(string material) { Material = System.Array.IndexOf(材料数据.AS_MaterialType, material); INFO = ""; }
+    }
+
+    public struct BSC_Parameters
+    {
+        public double D, Dm, d, Z, t, L0, L, H, Ht, Dd, DDm, Dt, b1, b2, b1b2;
+        public double F1, F2, F25, F50, F75, Fc, S1, S2, S25, S50, S75, Sc, hh, E, Nu, SigmaS, Sigma, SigmaC, Sj, Fp, W2, V, m, Rou;
+        public PointF[,] Data;
+        public int Data_Num;
+        public string Rw, INFO;
     }
 }

@@ -382,17 +382,17 @@ namespace 机械设计
                         // builder runs, so only one of the two is visible at a time.
                         WS_RTB_INFO.Visible = false;
                         Panel.Visible = true;
-                        Spring_Material();
+                        Spring_Material(Panel);
                         break;
                     case "弹簧常用材料":
                         WS_RTB_INFO.Visible = false;
                         Panel.Visible = true;
-                        Spring_CommonlyMaterial();
+                        Spring_CommonlyMaterial(Panel);
                         break;
                     case "高温材料和温度影响":
                         WS_RTB_INFO.Visible = false;
                         Panel.Visible = true;
-                        Spring_Material_Temperature();
+                        Spring_Material_Temperature(Panel);
                         break;
                     case "弹簧强化工艺":
                         WS_RTB_INFO.Visible = false;

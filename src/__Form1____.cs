@@ -1,12 +1,8 @@
-using NumBox;
-using Spring;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static NumBox.MyFunction;
-using static Spring.DiyClass;
 
 namespace 机械设计
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using 机械设计.控件_数据库;
 
 namespace 机械设计
 {

@@ -6,11 +6,6 @@ namespace 机械设计
 {
     public partial class 窗体_Form1 : Form
     {
-        public static string SoftName;
-        /// <summary>
-        /// 注册文件路径
-        /// </summary>
-        public static string CodeFilePath;
 
         /// <summary>
         /// Centres Form over this window, then pulls it back inside the work area. Example: Top

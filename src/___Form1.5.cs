@@ -121,10 +121,9 @@ namespace 机械设计
 
 			if (!IsExcelApp()) return;
 
-			// Excel is created from its COM class id and driven late-bound through dynamic, so its
+			// Excel is created from its interop type and driven late-bound through dynamic, so its
 			// members are resolved at run time.
-			Type excelType = Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-			dynamic excelApp = Activator.CreateInstance(excelType);
+			dynamic excelApp = new Microsoft.Office.Interop.Excel.Application();
 			// With alerts off, SaveAs overwrites an existing file and Close discards unsaved
 			// changes, all without a prompt.
 			excelApp.DisplayAlerts = false;

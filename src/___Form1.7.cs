@@ -106,7 +106,7 @@ public partial class 窗体_Form1 : Form
 	{
 		Cursor = Cursors.WaitCursor; if (!IsExcelApp()) { return; }
 
-		var excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+		var excel = new Microsoft.Office.Interop.Excel.Application();
 		// This suppresses Excel's own prompts, such as the overwrite question on SaveAs, because
 		// the save dialog already handles the choice.
 		excel.DisplayAlerts = false;

@@ -16,7 +16,6 @@ namespace 机械设计
 {
     public partial class 窗体_Form1 : Form
     {
-        protected BSZ_Parameters BSZ_Para;
 
         private NumBox BS2_DB_S2;
         private NumBox BS2_DB_S1;

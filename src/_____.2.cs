@@ -11,7 +11,6 @@ namespace 机械设计
     {
         #region 控件
 
-        protected BS_Parameters BS1_Para;
         private RichTextBox BS1_RTB_INFO;
         private Chart BS1_Chart1;
         private Button BS1_B_Reset;

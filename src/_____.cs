@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static 机械设计.HelicalGeneralForm;
 using static 机械设计.TorsionSpring;
 
 namespace 机械设计
@@ -530,7 +529,7 @@ namespace 机械设计
             TS_Para.Round_n = TS_CB_n.Checked;
         }
         //数据返回
-        private void TS_BackPara(ref TorsionSpring.TS_Parameters Para)
+        private void TS_BackPara(ref TS_Parameters Para)
         {
             TS_DB_Rm.Value = Para.Rm;
             TS_DB_SigmaP.Value = Para.SigmaP;

@@ -16,7 +16,7 @@ namespace 机械设计
     public partial class 窗体_Form1 : Form
     {
         //常用资料_弹簧_弹簧材料
-        private void Spring_Material()
+        internal static void Spring_Material(Control Panel)
         {
             // This rebuilds the material-notes page from scratch. Clearing first keeps controls
             // from the previous page from staying alongside these three labels.
@@ -102,7 +102,7 @@ namespace 机械设计
         }
 
         //常用资料_弹簧_弹簧材料_温度修正系数Kt（修正切变模量和弹性模量）
-        private void Spring_Material_Temperature()
+        internal static void Spring_Material_Temperature(Control Panel)
         {
             // This builds the temperature page: an intro label, the Kt table for the moduli, an
             // image, a caption and the heat-resistant materials table. Clearing first leaves only

@@ -9,73 +9,39 @@ namespace 机械设计
 {
     public partial class 窗体_Form1
     {
-        private NumBox BS1_DB_F25;
 
-        private NumBox BS1_DB_S25;
 
-        private NumBox BS1_DB_Fc;
 
-        private NumBox BS1_DB_hp;
 
-        private NumBox BS1_DB_C;
 
-        private NumBox BS1_DB_F;
 
-        private NumBox BS1_DB_H0;
 
-        private NumBox BS1_DB_S;
 
-        private NumBox BS1_DB_F75;
 
-        private NumBox BS1_DB_S75;
 
-        private NumBox BS1_DB_ht;
 
-        private NumBox BS1_DB_F50;
 
-        private NumBox BS1_DB_hptp;
 
-        private NumBox BS1_DB_Dt;
 
-        private NumBox BS1_DB_S50;
 
-        private NumBox BS1_DB_t;
 
-        private NumBox BS1_DB_h;
 
-        private NumBox BS1_DB_tp;
 
-        private NumBox BS1_DB_D;
 
-        private NumBox BS1_DB_dd;
 
-        private NumBox BS1_DB_Sigma4;
 
-        private NumBox BS1_DB_Sigma2;
 
-        private NumBox BS1_DB_V;
 
-        private NumBox BS1_DB_W;
 
-        private NumBox BS1_DB_SigmaOM;
 
-        private NumBox BS1_DB_Nu;
 
-        private NumBox BS1_DB_E;
 
-        private NumBox BS1_DB_m;
 
-        private NumBox BS1_DB_Sigma3;
 
-        private NumBox BS1_DB_Sigma1;
 
-        private NumBox BS1_DB_Rou;
 
-        private NumBox BS1_DB_Fp;
 
-        private NumBox BS1_DB_SigmaOM_h;
 
-        private NumBox BS1_DB_SigmaS;
 
         private ComboBoxEx BS1_CB_Material;
 

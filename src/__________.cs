@@ -166,12 +166,12 @@ namespace 机械设计
         #region 事件处理
             #region 判读是否已安装Microsoft Excel组件
         /// <summary>
-        /// Only checks that the Excel ProgID is registered on this machine. On failure the message
+        /// Only checks that Excel's Application type can be loaded on this machine. On failure the message
         /// is shown here, and the caller must reset the cursor.
         /// </summary>
         private bool IsExcelApp()
         {
-            Type et = Type.GetTypeFromProgID("Excel.Application");
+            Type et = Type.GetType("Microsoft.Office.Interop.Excel.Application, Microsoft.Office.Interop.Excel");
             if (et == null)
             {
                 System.Windows.Forms.MessageBox.Show("本机没有安装Excel。", "缺少Excel提示");

@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using 机械设计;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The window as Program.cs starts it, and what its tests reach by reflection.</summary>
+static class Window
+{
+    const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+    public static 窗体_Form1 Start()
+    {
+        var form = new 窗体_Form1();
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    public static T Get<T>(this 窗体_Form1 form, string name) => (T)typeof(窗体_Form1).GetField(name, All).GetValue(form);
+
+    public static NumBox Box(this 窗体_Form1 form, string name) => form.Get<NumBox>(name);
+
+    public static void Click(this 窗体_Form1 form, string handler) =>
+        typeof(窗体_Form1).GetMethod(handler, All).Invoke(form, new object[] { null, EventArgs.Empty });
+}
+
+public class WindowTests
+{
+    [Fact]
+    public void StartsWithTreePagesAndDefaultSettings()
+    {
+        var settings = (string)typeof(窗体_Form1).GetField("SetFilePath", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new 窗体_Form1());
+        File.Delete(settings);
+        var form = Window.Start();
+
+        var tree = form.Get<TreeView>("TreeView");
+        Assert.Equal(new[] { "弹簧", "硬度与强度" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        Assert.Equal("弹簧设计", tree.SelectedNode.Text);
+        var pages = form.Get<TabControl>("WS_RTB_INFO").TabPages.Cast<TabPage>().Select(p => p.Name);
+        Assert.Equal(new[] { "tabPage_CS", "tabPage_ES", "tabPage_TS", "tabPage_BS", "tabPage_AS", "tabPage_WaveSpring", "tabPage_FSS", "tabPage_LS", "tabPage_SET", "tabPage_ABOUT" }, pages);
+        // No settings file: Set_Read falls back to the defaults.
+        Assert.Equal(0.8, form.Box("Set_DB_RwMax").Value);
+        form.Close();
+    }
+}
