@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,6 +28,27 @@ static class Window
 
     public static void Click(this 窗体_Form1 form, string handler) =>
         typeof(窗体_Form1).GetMethod(handler, All).Invoke(form, new object[] { null, EventArgs.Empty });
+
+    /// <summary>
+    /// Runs act while a timer closes every modal window it opens (message boxes, dialogs), and
+    /// returns what each said: its caption, then its message (Mono keeps it in msgbox_text).
+    /// </summary>
+    public static List<string> Answering(Action act)
+    {
+        var said = new List<string>();
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                said.Add(modal.Text + ":" + modal.GetType().GetField("msgbox_text", All)?.GetValue(modal));
+                modal.Close();
+            }
+        };
+        timer.Start();
+        try { act(); } finally { timer.Stop(); }
+        return said;
+    }
 }
 
 public class WindowTests
