@@ -318,7 +318,7 @@ namespace 机械设计
             if (Para.Rou > 0)
             {
                 //单片体积
-                double Alpha = 0;
+                double Alpha = 参数设置.st_arc;
                 double target = double.MaxValue;
                 double result;
 
@@ -329,7 +329,7 @@ namespace 机械设计
                         result = Math.Abs((((Para.D - Para.d) / 2 + Para.tp / Math.Sin(Alpha) - 2 * Para.tp * Math.Sin(Alpha)) * Math.Tan(Alpha) - Para.H0));
                         if (!(result < target)) { break; }
                         target = result;
-                        Para.S += 参数设置.st_len;
+                        Alpha += 参数设置.st_arc;
                     }
                     Alpha -= 参数设置.st_arc;
                     Para.V = Math.PI * Para.tp * (Math.Pow(Para.D - Para.tp * Math.Sin(Alpha) / 2, 2) - Math.Pow(Para.d + Para.tp * Math.Sin(Alpha) / 2, 2)) / (4 * Math.Cos(Alpha));
@@ -341,7 +341,7 @@ namespace 机械设计
                         result = Math.Abs((((Para.D - Para.d) / 2 + Para.t / Math.Sin(Alpha) - 2 * Para.t * Math.Sin(Alpha)) * Math.Tan(Alpha) - Para.H0));
                         if (!(result < target)) { break; }
                         target = result;
-                        Para.S += 参数设置.st_len;
+                        Alpha += 参数设置.st_arc;
                     }
                     Alpha -= 参数设置.st_arc;
                     Para.V = Math.PI * Para.t * (Math.Pow(Para.D - Para.t * Math.Sin(Alpha) / 2, 2) - Math.Pow(Para.d + Para.t * Math.Sin(Alpha) / 2, 2)) / (4 * Math.Cos(Alpha));

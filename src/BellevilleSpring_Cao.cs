@@ -234,14 +234,14 @@ namespace 机械设计
             K2 = 2 * Math.Pow(Para.DDm, 2) / (Para.DDm - 1);
             K3 = 2 - 2 * ((1 / Math.Log(Para.DDm)) - 1 / (Para.DDm - 1));
 
-            // Linear interpolation in the table at the first entry not above b1b2. If no entry
-            // matches, C keeps its previous value.
+            // Linear interpolation between the first entry not above b1b2 and the one before it.
+            // If no entry matches, C keeps its previous value.
             for (int i = 0; i < 弹簧参数.BSC_b1b2.Length; i++)
             {
                 if (Para.b1b2 >= 弹簧参数.BSC_b1b2[i])
                 {
-                    C = (弹簧参数.BSC_C[i + 1] - 弹簧参数.BSC_C[i]) * (Para.b1b2 - 弹簧参数.BSC_b1b2[i])
-                        / (弹簧参数.BSC_b1b2[i + 1] - 弹簧参数.BSC_b1b2[i]) + 弹簧参数.BSC_C[i];
+                    C = i == 0 ? 弹簧参数.BSC_C[0] : (弹簧参数.BSC_C[i - 1] - 弹簧参数.BSC_C[i]) * (Para.b1b2 - 弹簧参数.BSC_b1b2[i])
+                        / (弹簧参数.BSC_b1b2[i - 1] - 弹簧参数.BSC_b1b2[i]) + 弹簧参数.BSC_C[i];
                     break;
                 }
             }

@@ -392,6 +392,11 @@ namespace 机械设计
             if (ES.Calculation())
             {
                 ES_BackPara(ref ES.Para);
+                // The pictures that Clear and Reset take away come back with the results.
+                ES1_PB1.Image = Properties.Resources.拉簧尺寸_圆钩环;
+                ES1_PB2.Image = Properties.Resources.压缩_拉伸弹簧疲劳极限图;
+                ES1_PB_Head_L.Image = ES_HeadImage(ES_CB_Head_L.SelectedIndex, true);
+                ES1_PB_Head_R.Image = ES_HeadImage(ES_CB_Head_R.SelectedIndex, false);
                 ES_B_Reset.Enabled = true;
             }
             else

@@ -114,8 +114,8 @@ namespace 机械设计
         }
 
         /// <summary>
-        /// Labels beside the cells ES_WriteData_Excel fills (rows 2 to 22). B10 and H17 are
-        /// labelled after what that method writes there (n1 and τo again).
+        /// Labels beside the cells ES_WriteData_Excel fills (rows 2 to 22). H17 is labelled after
+        /// what that method writes there (τo again).
         /// </summary>
         private void ES_WriteLabel_Excel(ref Worksheet sheet)
         {
@@ -147,7 +147,7 @@ namespace 机械设计
             WriteLabel_Excel(sheet, 9, 3, "钩环半径 R2");
             WriteLabel_Excel(sheet, 9, 5, "钩环半径   R3");
             WriteLabel_Excel(sheet, 9, 7, "钩环半径   R4");
-            WriteLabel_Excel(sheet, 10, 1, "总 圈 数   n1");
+            WriteLabel_Excel(sheet, 10, 1, "左无效圈数 nl");
             WriteLabel_Excel(sheet, 10, 3, "右无效圈数 nr");
             WriteLabel_Excel(sheet, 10, 5, "末端中径   De");
             WriteLabel_Excel(sheet, 11, 1, "自由    F0");

@@ -24,7 +24,7 @@ public partial class 窗体_Form1 : Form
 	private void TS_WriteData_Excel(ref Worksheet sheet)
 	{
 		sheet.Cells[2, 2] = TS_TB_No.Text;
-		sheet.Cells[3, 2] = TS_CB_Material.Text + " " + CS_CB_Material_Brand.Text;
+		sheet.Cells[3, 2] = TS_CB_Material.Text + " " + TS_CB_Material_Brand.Text;
 		// When the hardness box is hidden, F3 is not written. It keeps whatever the opened
 		// template holds, or stays empty on a new sheet.
 		if (TS_CB_Material_Hard.Visible)

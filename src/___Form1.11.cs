@@ -251,12 +251,12 @@ namespace 机械设计
         }
 
         /// <summary>
-        /// Rm is the table value scaled by WS_DB_Ks, e.g. 1500 × 0.9 = 1350. SigmaP is a factor of
+        /// Rm is the table value scaled by FSS_DB_Ks, e.g. 1500 × 0.9 = 1350. SigmaP is a factor of
         /// that Rm, so Rm must be set first.
         /// </summary>
         private void Set_FSS_SigmaB_And_SigmaP()
         {
-            FSS_DB_Rm.Value = 材料数据.FSS_FindRm(FSS_CB_SpringType.SelectedIndex, FSS_CB_Material.SelectedIndex, FSS_CB_Material_Brand.SelectedIndex, FSS_CB_Material_Hard.SelectedIndex, FSS_DB_h.Value, FSS_CB_Rm_LMH.SelectedIndex) * WS_DB_Ks.Value;
+            FSS_DB_Rm.Value = 材料数据.FSS_FindRm(FSS_CB_SpringType.SelectedIndex, FSS_CB_Material.SelectedIndex, FSS_CB_Material_Brand.SelectedIndex, FSS_CB_Material_Hard.SelectedIndex, FSS_DB_h.Value, FSS_CB_Rm_LMH.SelectedIndex) * FSS_DB_Ks.Value;
             // For spring type index 4, SigmaP is not recalculated and keeps its previous value.
             if (FSS_CB_SpringType.SelectedIndex != 4)
             {

@@ -119,7 +119,7 @@ namespace 机械设计
         /// </summary>
         private void LS_BackPara(ref LS_Parameters Para)
         {
-            LS_DB_SigmaP.Value = LS_Para.SigmaP; // 许用应力
+            LS_DB_SigmaP.Value = Para.SigmaP; // 许用应力
             LS_DB_Sigma.Value = Para.Sigma; // 应力
             LS_DB_V.Value = Para.V; // 体积
             // Mass is shown in grams up to 1000 and in kilograms above that. For example 2500 g is

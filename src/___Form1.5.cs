@@ -14,7 +14,7 @@ namespace 机械设计
 		private void ES_WriteData_Excel(ref Worksheet sheet)
 		{
 			sheet.Cells[2, 2] = ES_TB_No.Text;
-			sheet.Cells[3, 2] = ES_CB_Material.Text + " " + CS_CB_Material_Brand.Text;
+			sheet.Cells[3, 2] = ES_CB_Material.Text + " " + ES_CB_Material_Brand.Text;
 			// The hardness cell is written only while its combo box is visible. Otherwise the cell
 			// keeps whatever the sheet already held.
 			if (ES_CB_Material_Hard.Visible)
@@ -69,7 +69,7 @@ namespace 机械设计
 			sheet.Cells[9, 4] = ES_DB_R2.Text;
 			sheet.Cells[9, 6] = ES_DB_R3.Text;
 			sheet.Cells[9, 8] = ES_DB_R4.Text;
-			sheet.Cells[10, 2] = ES_DB_n1.Text;
+			sheet.Cells[10, 2] = ES_DB_nl.Text;
 			sheet.Cells[10, 4] = ES_DB_nr.Text;
 			sheet.Cells[10, 6] = ES_DB_De.Text;
 

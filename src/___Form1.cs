@@ -91,6 +91,8 @@ namespace 机械设计
             CS_RB_Cylinder_CheckedChanged(null, null);
             CS_CB_Head.SelectedIndex = 0;
             CS_RB_Flat.Checked = true;
+            CS_CB_Rm_LMH.SelectedIndex = 1;
+            CS_CB_TaoP_LMH.SelectedIndex = 1;
             #endregion
 
             #region 拉伸弹簧界面设置及初始化
@@ -109,6 +111,11 @@ namespace 机械设计
             ES_RB_Cool_CheckedChanged(null, null);
             ES_CB_Head_L.SelectedIndex = 0;
             ES_CB_Head_R.SelectedIndex = 0;            
+            // Nothing else selects these: Rm and τp at the middle of their ranges, and 10^7 cycles
+            // for the default class I (无限寿命).
+            ES_CB_Rm_LMH.SelectedIndex = 1;
+            ES_CB_TaoP_LMH.SelectedIndex = 1;
+            ES_CB_Cycle.SelectedIndex = 3;
             #endregion
 
             #region 扭转弹簧界面设置及初始化
@@ -125,16 +132,32 @@ namespace 机械设计
             TS_RB_Cool_CheckedChanged(null, null);
             TS_CB_Head.Items.AddRange(new object[] { "外臂扭转", "内臂扭转", "中心距扭转", "平列双扭", "直臂扭转", "单臂弯曲扭转" });
             TS_CB_Head.SelectedIndex = 0;
+            TS_CB_Rm_LMH.SelectedIndex = 1;
+            TS_CB_SigmaP_LMH.SelectedIndex = 1;
             #endregion
 
             #region 碟形弹簧界面设置及初始化
             //BS1计算参数赋值及界面初始化
             BS1_Para.Load_Billow();
+            BS1_CB_Material.Items.AddRange(材料数据.BS_MaterialType);
+            BS1_CB_Material.SelectedIndex = 0;
+            BS1_CB_SigmaS_LMH.SelectedIndex = 1;
+            //BS2界面初始化
+            BS2_CB_Material.Items.AddRange(材料数据.BS_MaterialType);
+            BS2_CB_Material.SelectedIndex = 0;
+            BS2_CB_SigmaS_LMH.SelectedIndex = 1;
+            BS2_RB_ABC_CheckedChanged(null, null);
             #endregion
 
             #region 波形弹簧界面设置及初始化
             //WS计算参数赋值及界面初始化
             WS_Para.Load_Billow(WS_DB_t);
+            // 设计器先勾选再挂事件，材料与结构类型表要在此填入；结构类型的次序即各 switch 的 case 号
+            WS_CB_Rm_LMH.SelectedIndex = 0;
+            WS_CB_Material.Items.AddRange(材料数据.WS_MaterialType);
+            WS_CB_Material.SelectedIndex = 0;
+            WS_CB_StructuralType.Items.AddRange(new object[] { "部分重叠单层波簧", "开口单层波簧", "封闭单层波簧", "叠加多层波簧", "峰对谷无支撑圈多层波簧", "峰对谷双向支撑圈多层波簧", "峰对谷单向支撑圈多层波簧" });
+            WS_CB_StructuralType.SelectedIndex = 2;
             #endregion
 
             #region 环形弹簧界面设置及初始化
@@ -143,12 +166,19 @@ namespace 机械设计
             isTryAll = false;
             // UpdateAppearance runs before Load_AS, which receives the material text currently
             // shown in AS_CB_Material.
+            AS_CB_Material.Items.AddRange(材料数据.AS_MaterialType);
+            AS_CB_Material.SelectedIndex = 0;
             AS_CB_Material.UpdateAppearance();
             AS_Para.Load_AS(AS_CB_Material.Text);
             #endregion
 
             #region 片簧界面设置及初始化
             LS_Para.Load_Billow();
+            LS_CB_Type.Items.AddRange(new object[] { "悬臂片弹簧", "悬臂三角形片弹簧", "悬臂叠加片弹簧", "四分之一圆形片弹簧A", "四分之一圆形片弹簧B", "半圆形片弹簧A", "半圆形片弹簧B", "成形片弹簧A", "成形片弹簧B", "成形片弹簧C", "成形片弹簧D" });
+            LS_CB_Type.SelectedIndex = 0;
+            LS_CB_Material.Items.AddRange(材料数据.LS_MaterialType);
+            LS_CB_Material.SelectedIndex = 0;
+            LS_CB_SigmaP_LMH.SelectedIndex = 1;
             #endregion
 
             #region 碟形弹簧计算界面设置及初始化
@@ -164,6 +194,15 @@ namespace 机械设计
            
             #region 板弹簧界面设置及初始化
             FSS_Para.Load_FSS();
+            // 类型表由 FSS_CB_SpringType_SelectedIndexChanged 换材料表与界面，其余各表只在此填入
+            FSS_CB_b.Items.AddRange(材料数据.FSS_Material_b);
+            FSS_CB_FixedType.Items.AddRange(new object[] { "铰式固定", "销式固定", "V形固定", "衬片固定" });
+            FSS_CB_ShiYongTiaoJian.Items.AddRange(new object[] { "测量仪表游丝", "钟表游丝", "手表游丝" });
+            FSS_CB_Load.Items.AddRange(new object[] { "静载荷", "动载荷" });
+            FSS_CB_Rm_LMH.SelectedIndex = 0;
+            FSS_CB_SigmaP_LMH.SelectedIndex = 0;
+            FSS_CB_SpringType.Items.AddRange(new object[] { "平面涡卷弹簧（张）", "接触形平面涡卷弹簧（张）", "平面涡卷弹簧（压）", "定扭矩弹簧", "S型平面涡卷弹簧（张）", "游丝" });
+            FSS_CB_SpringType.SelectedIndex = 0;
             #endregion
             #endregion
             // Reset on the extension page returns its controls to this state.
@@ -191,6 +230,13 @@ namespace 机械设计
         #region 拉伸弹簧Z界面
         private void ES_B_Clear_Click(object sender, EventArgs e)
         {
+            // The sizes, loads and results that ES_BackPara writes are emptied, as CS_B_Clear_Click does.
+            foreach (NumBox box in new NumBox[] { ES_DB_S, ES_DB_V, ES_DB_m, ES_DB_dd, ES_DB_D, ES_DB_D1, ES_DB_D2, ES_DB_n, ES_DB_n1, ES_DB_C, ES_DB_K,
+                ES_DB_t, ES_DB_Alpha, ES_DB_L, ES_DB_H0, ES_DB_F0, ES_DB_F1, ES_DB_F2, ES_DB_Fa, ES_DB_Fs, ES_DB_Fj, ES_DB_H1, ES_DB_H2, ES_DB_Ha,
+                ES_DB_Hs, ES_DB_Hj, ES_DB_S1, ES_DB_S2, ES_DB_Sa, ES_DB_Ss, ES_DB_Sj, ES_DB_Tao0, ES_DB_Tao1, ES_DB_Tao2, ES_DB_TaoA, ES_DB_TaoS,
+                ES_DB_Gama0, ES_DB_Gama1, ES_DB_Gama2, ES_DB_GamaA, ES_DB_Gama, ES_DB_Fp, ES_DB_h, ES_DB_W2 })
+                box.Value = 0;
+            ES_TB_Rw.Text = ES_TB_Lf.Text = ES_TB_Sp.Text = ES_TB_Sj.Text = ES_TB_Sg.Text = "";
             this.ES1_RTB_INFO.Clear();
 
             this.ES1_PB1.Image = null;
@@ -203,6 +249,8 @@ namespace 机械设计
         {
             // ES_Para is reloaded before ControlRecovery restores the tension page.
             ES_Colletion();
+            // Cold/hot coiling refills the material and hook lists, so it goes back before the rest.
+            ControlRecovery(groupBox16);
             ControlRecovery(tabPage_ES);
             this.ES1_RTB_INFO.Clear();
 

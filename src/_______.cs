@@ -106,9 +106,9 @@ namespace 机械设计
                 Cursor = Cursors.Default;
                 return;
             }
-            // The Excel server is created from its class id at run time, so a missing Excel
-            // installation would fail here. That is why the check above has to pass first.
-            Excel.Application application = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // A missing Excel installation would fail here. That is why the check above has to
+            // pass first.
+            Excel.Application application = new Excel.Application();
             // Without this, Excel would prompt when SaveAs overwrites an existing file and when
             // the unsaved workbook is closed.
             application.DisplayAlerts = false;

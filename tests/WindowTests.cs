@@ -67,6 +67,8 @@ public class WindowTests
         Assert.Equal(new[] { "tabPage_CS", "tabPage_ES", "tabPage_TS", "tabPage_BS", "tabPage_AS", "tabPage_WaveSpring", "tabPage_FSS", "tabPage_LS", "tabPage_SET", "tabPage_ABOUT" }, pages);
         // No settings file: Set_Read falls back to the defaults.
         Assert.Equal(0.8, form.Box("Set_DB_RwMax").Value);
+        // Form1_Load ran to its end, where it records the inputs' starting state.
+        Assert.NotEmpty(form.Get<System.Collections.IDictionary>("StartState"));
         form.Close();
     }
 }
