@@ -201,7 +201,7 @@ namespace 机械设计
             if (Para.F2 > 0)
             {
                 Para.H2 = Para.H0 - Para.S2;
-                if (Para.Hb < Para.S2)
+                if (Para.Hb < 4 * Para.S2)
                 {
                     Para.INFO += "为保证弹簧的稳定性，应使并紧高度Hb≥4×S2。" + Environment.NewLine;
                 }

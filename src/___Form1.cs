@@ -91,8 +91,11 @@ namespace 机械设计
             CS_RB_Cylinder_CheckedChanged(null, null);
             CS_CB_Head.SelectedIndex = 0;
             CS_RB_Flat.Checked = true;
+            // Nothing else selects these: Rm and τp at the middle of their ranges, and 10^7 cycles
+            // for the default class I (无限寿命).
             CS_CB_Rm_LMH.SelectedIndex = 1;
             CS_CB_TaoP_LMH.SelectedIndex = 1;
+            CS_CB_Cycle.SelectedIndex = 3;
             #endregion
 
             #region 拉伸弹簧界面设置及初始化

@@ -57,6 +57,8 @@ public class CompressionPageTests : IDisposable
         Near("CS_DB_t", 6.5);        // (H0 - 2 Hz - d)/n = (60 - 4 - 4)/8
         Near("CS_DB_Rm", 1805);      // YB/T 5311 F grade, d = 4: middle of 1680～1930
         Near("CS_DB_TaoP", 640.775); // class I load: middle of (0.33～0.38) Rm
+        Assert.StartsWith("满足:3.16", form.Box("CS_TB_Sj").Text); // τs/τ2 = 0.5*1805/285.855
+        Assert.StartsWith("满足:2.27", form.Box("CS_TB_Sp").Text); // (0.3 Rm at 10^7 + 0.75 τ1)/τ2
     }
 
     [Fact]

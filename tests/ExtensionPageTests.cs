@@ -87,7 +87,7 @@ public class ExtensionPageTests
         Window.Click(TypeSpring(form), "ES_B_Calculation_Click");
         Assert.NotNull(form.Get<PictureBox>("ES1_PB1").Image); // the pictures come back with the results
         Assert.NotNull(form.Get<PictureBox>("ES1_PB_Head_L").Image);
-        Assert.Equal(3.833, V(form, "ES_DB_Fp"), 3);
+        Assert.Equal(3.833, V(form, "ES_DB_Fp"), 3); // 78500*16/(8*4096*10): 60Si2Mn has G 78500 too
 
         Window.Click(form, "ES_B_Clear_Click");
         foreach (var box in new[] { "ES_DB_Fp", "ES_DB_F0", "ES_DB_H0", "ES_DB_H2", "ES_DB_Tao2", "ES_DB_L", "ES_TB_Rw", "ES_TB_Sj" })
