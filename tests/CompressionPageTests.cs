@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -105,22 +104,8 @@ public class CompressionPageTests : IDisposable
     public void ReportSavesLabelsAndValues()
     {
         CalculateCylinder();
-        string file = Path.Combine(Path.GetTempPath(), "cs-report-" + Guid.NewGuid() + ".xlsx");
-        var timer = new Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-            {
-                dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "压缩弹簧计算.xlsx").Text = file;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            }
-        };
-        timer.Start();
-        try { Window.Click(form, "CS_B_Report_Click"); } finally { timer.Stop(); }
-
-        var lines = File.ReadAllLines(file);
-        File.Delete(file);
-        var cells = lines.Skip(1).Select(l => l.Split('\t')).ToDictionary(c => c[0], c => c[1]);
+        var lines = Window.Saved(form, "CS_B_Report_Click");
+        var cells = Window.Cells(lines);
         Assert.Equal("压缩弹簧计算", lines[0]);
         Assert.Equal("压缩弹簧计算", cells["A1"]);
         Assert.Equal(("簧丝直径 d", "4"), (cells["A5"], cells["B5"]));

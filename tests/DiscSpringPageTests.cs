@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -31,27 +30,6 @@ public class DiscSpringPageTests
         form.Box("BS2_DB_S2").Value = 3;
         Window.Click(form, "BS2_B_Calculation_Click");
         return form;
-    }
-
-    /// <summary>Runs a click that saves through a SaveFileDialog, answering it with path; returns the saved cells.</summary>
-    static Dictionary<string, string> Saved(窗体_Form1 form, string handler, string path)
-    {
-        File.Delete(path);
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-            {
-                var save = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
-                if (save == null) { dialog.Close(); continue; }
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                save.PerformClick();
-            }
-        };
-        timer.Start();
-        try { Window.Click(form, handler); } finally { timer.Stop(); }
-        var lines = File.ReadAllLines(path);
-        return lines.Where(l => l.Contains('\t')).ToDictionary(l => l.Split('\t')[0], l => l.Split('\t')[1]);
     }
 
     [Fact]
@@ -123,9 +101,9 @@ public class DiscSpringPageTests
     public void SingleSpringReportAndCurveExportHoldTheResults()
     {
         var form = SingleSpring(0.675);
-        var report = Saved(form, "BS1_B_Report_Click", Path.Combine(Path.GetTempPath(), "bs1-report.xlsx"));
+        var report = Window.Cells(Window.Saved(form, "BS1_B_Report_Click"));
         Assert.Equal(new[] { "40", "20.4", "0.675", "6500.188", "-2086.041", "60Si2MnA" }, new[] { "B2", "D2", "B8", "D8", "B10", "B12" }.Select(a => report[a]));
-        var curve = Saved(form, "BS1_B_Export_Click", Path.Combine(Path.GetTempPath(), "bs1-curve.xlsx"));
+        var curve = Window.Cells(Window.Saved(form, "BS1_B_Export_Click"));
         // 30 steps of h0/30=0.03: row 17 is s=0.45, F=21138.82·0.2·1.0625=4481.430; row 32 is s=h0=0.9, F=Fc=8455.529
         Assert.Equal(new[] { "0.45", "4481.43", "0.9", "8455.529" }, new[] { "A17", "B17", "A32", "B32" }.Select(a => curve[a]));
         form.Close();
@@ -135,9 +113,9 @@ public class DiscSpringPageTests
     public void StackReportAndCurveExportHoldTheResults()
     {
         var form = Stack(30000);
-        var report = Saved(form, "BS2_B_Report_Click", Path.Combine(Path.GetTempPath(), "bs2-report.xlsx"));
+        var report = Window.Cells(Window.Saved(form, "BS2_B_Report_Click"));
         Assert.Equal(new[] { "系列 A", "2", "3", "63", "3.5", "30096.698", "3" }, new[] { "B2", "D2", "F2", "B3", "F3", "B6", "D6" }.Select(a => report[a]));
-        var curve = Saved(form, "BS2_B_Export_Click", Path.Combine(Path.GetTempPath(), "bs2-curve.xlsx"));
+        var curve = Window.Cells(Window.Saved(form, "BS2_B_Export_Click"));
         // 30 steps of hp/30=0.14: row 17 is S=2.1, s=0.7 per spring: Fl=2·fl·F(0.7)=21694.206, Fu=2·F(0.7)/(1+0.045)=19825.806, σOM=-761.810 (points are floats)
         Assert.Equal(new[] { 2.1, 21694.206, 19825.806, -761.81 }, new[] { "A17", "B17", "C17", "D17" }.Select(a => double.Parse(curve[a])), new Close());
         form.Close();

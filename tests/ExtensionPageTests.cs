@@ -1,8 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using 机械设计;
@@ -107,26 +103,7 @@ public class ExtensionPageTests
         var form = TypeSpring(Window.Start());
         form.Get<ComboBox>("ES_CB_Material_Brand").SelectedIndex = 0; // E级; the compression page keeps F级
         Window.Click(form, "ES_B_Calculation_Click");
-        string path = Path.Combine(Path.GetTempPath(), "es-report-" + Guid.NewGuid().ToString("N") + ".xlsx");
-
-        // Answers the save dialog as a user does: types the file name and clicks Save.
-        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                if (modal.GetType().GetField("owner", All)?.GetValue(modal) is SaveFileDialog dialog)
-                {
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(dialog)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(dialog)).PerformClick();
-                }
-                else modal.Close();
-        };
-        timer.Start();
-        try { Window.Click(form, "ES_B_Report_Click"); } finally { timer.Stop(); }
-
-        var lines = File.ReadAllLines(path);
-        File.Delete(path);
+        var lines = Window.Saved(form, "ES_B_Report_Click");
         Assert.Equal("拉伸弹簧计算", lines[0]);
         Assert.Contains("A1\t拉伸弹簧计算", lines);
         Assert.Contains("B3\tYB/T 5311-2010 重要用途碳素弹簧钢丝 E级(动载荷，中强度)（线径0.1～7）", lines);

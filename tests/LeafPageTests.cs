@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using Xunit;
 using 机械设计;
@@ -54,7 +53,7 @@ public class LeafPageTests
     public void ReportHoldsTheCalculatedSpring()
     {
         var form = Calculated("8");
-        var lines = TorsionPageTests.Report(form, "LS_B_Report_Click", Path.Combine(Path.GetTempPath(), "ls-report.xlsx"));
+        var lines = Window.Saved(form, "LS_B_Report_Click");
         Assert.Equal("片弹簧计算", lines[0]);
         Assert.Contains("B2\t悬臂片弹簧", lines);
         Assert.Contains("F2\t矩形", lines);

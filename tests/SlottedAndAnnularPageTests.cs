@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 机械设计;
@@ -9,29 +5,6 @@ using 机械设计;
 /// <summary>The slotted disc spring (BS4 of tabPage_BS) and the annular spring page (tabPage_AS).</summary>
 public class SlottedAndAnnularPageTests
 {
-    static IEnumerable<Control> Under(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Under(x)));
-
-    /// <summary>Runs act while a timer answers its save dialog with path (and closes any message box).</summary>
-    static void SavingAs(string path, Action act)
-    {
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-            {
-                var name = Under(f).OfType<ComboBox>().FirstOrDefault(c => c.Enabled && c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name == null) { f.Close(); continue; }
-                name.Text = path;
-                ((Button)f.AcceptButton).PerformClick();
-            }
-        };
-        timer.Start();
-        try { act(); } finally { timer.Stop(); }
-    }
-
-    static Dictionary<string, string> Cells(string file) =>
-        File.ReadAllLines(file).Skip(1).Select(l => l.Split('\t')).ToDictionary(p => p[0], p => p[1]);
-
     /// <summary>D 100, Dm 80, d 40, Z 12, t 2, L0 4.5, b1 4, F2 370 N, 60Si2MnA (E 206000, ν 0.3).</summary>
     static 窗体_Form1 SlottedSpring()
     {
@@ -83,18 +56,16 @@ public class SlottedAndAnnularPageTests
     public void SlottedSpringReportAndCurveExport()
     {
         var form = SlottedSpring();
-        string report = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx"), curve = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-        SavingAs(report, () => Window.Click(form, "BS4_B_Report_Click"));
-        SavingAs(curve, () => Window.Click(form, "BS4_B_Export_Click"));
-        var sheet = Cells(report);
-        Assert.Equal("开槽碟簧计算", File.ReadLines(report).First());
+        string[] report = Window.Saved(form, "BS4_B_Report_Click"), curve = Window.Saved(form, "BS4_B_Export_Click");
+        var sheet = Window.Cells(report);
+        Assert.Equal("开槽碟簧计算", report[0]);
         Assert.Equal("100", sheet["B2"]);
         Assert.Equal(form.Box("BS4_DB_Fc").Text, sheet["D9"]);   // Fc 587.755
         Assert.Equal(form.Box("BS4_DB_SigmaC").Text, sheet["F13"]);
         Assert.Equal("60Si2MnA", sheet["B14"]);
         // 31 points: row 2 is (0, 0, 0), row 32 is flattening (Sc 2.625, Fc 587.755, σc 458.812).
-        var points = Cells(curve);
-        Assert.Equal("开槽碟簧曲线数据", File.ReadLines(curve).First());
+        var points = Window.Cells(curve);
+        Assert.Equal("开槽碟簧曲线数据", curve[0]);
         Assert.Equal(2.625, double.Parse(points["A32"]), 2);
         Assert.Equal(587.755, double.Parse(points["B32"]), 2);
         Assert.Equal(458.812, double.Parse(points["C32"]), 2);

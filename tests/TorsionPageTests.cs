@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 机械设计;
@@ -8,32 +5,6 @@ using 机械设计;
 /// <summary>The torsion spring page (tabPage_TS) through the window.</summary>
 public class TorsionPageTests
 {
-    /// <summary>
-    /// Clicks the Report button's handler, answers its save dialog with path (and closes any other
-    /// modal window, noting what it said), and returns the saved file's lines.
-    /// </summary>
-    internal static string[] Report(窗体_Form1 form, string handler, string path)
-    {
-        File.Delete(path);
-        var said = new List<string>();
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (var modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-            {
-                var boxes = modal.Controls.Cast<Control>();
-                var name = boxes.OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xlsx"));
-                if (name == null) { said.Add(modal.Text); modal.Close(); continue; }
-                name.Text = path;
-                boxes.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            }
-        };
-        timer.Start();
-        try { Window.Click(form, handler); } finally { timer.Stop(); }
-        Assert.Empty(said);
-        return File.ReadAllLines(path);
-    }
-
     /// <summary>A spring twisted against its winding (逆扭), YB/T 5311 E级, torques 200 and 500 N·mm.</summary>
     static 窗体_Form1 Calculated(string d, string D)
     {
@@ -86,7 +57,7 @@ public class TorsionPageTests
     public void ReportHoldsTheCalculatedSpring()
     {
         var form = Calculated("2", "16");
-        var lines = Report(form, "TS_B_Report_Click", Path.Combine(Path.GetTempPath(), "ts-report.xlsx"));
+        var lines = Window.Saved(form, "TS_B_Report_Click");
         Assert.Equal("扭转弹簧计算", lines[0]);
         Assert.Contains("B3\tYB/T 5311-2010 重要用途碳素弹簧钢丝 E级(动载荷，中强度)（线径0.1～7）", lines);
         Assert.Contains("B5\t2", lines);

@@ -30,10 +30,11 @@ static class Window
         typeof(窗体_Form1).GetMethod(handler, All).Invoke(form, new object[] { null, EventArgs.Empty });
 
     /// <summary>
-    /// Runs act while a timer closes every modal window it opens (message boxes, dialogs), and
-    /// returns what each said: its caption, then its message (Mono keeps it in msgbox_text).
+    /// Runs act while a timer closes every modal window it opens (message boxes, dialogs) that
+    /// answer does not take, and returns what each said: its caption, then its message (Mono keeps
+    /// it in msgbox_text).
     /// </summary>
-    public static List<string> Answering(Action act)
+    public static List<string> Answering(Action act, Func<Form, bool> answer = null)
     {
         var said = new List<string>();
         var timer = new Timer { Interval = 50 };
@@ -41,6 +42,7 @@ static class Window
         {
             foreach (var modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
+                if (answer?.Invoke(modal) == true) continue;
                 said.Add(modal.Text + ":" + modal.GetType().GetField("msgbox_text", All)?.GetValue(modal));
                 modal.Close();
             }
@@ -49,6 +51,28 @@ static class Window
         try { act(); } finally { timer.Stop(); }
         return said;
     }
+
+    /// <summary>
+    /// Clicks handler while a timer answers its save dialog with a new temporary file (and closes
+    /// any other modal window: none may open); returns the saved file's lines and deletes the file.
+    /// </summary>
+    public static string[] Saved(窗体_Form1 form, string handler)
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+        Assert.Empty(Answering(() => Click(form, handler), modal =>
+        {
+            var name = modal.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            if (name == null) return false;
+            name.Text = path;
+            ((Button)modal.AcceptButton).PerformClick();
+            return true;
+        }));
+        try { return File.ReadAllLines(path); } finally { File.Delete(path); }
+    }
+
+    /// <summary>A saved workbook's cells: address → value.</summary>
+    public static Dictionary<string, string> Cells(string[] lines) =>
+        lines.Where(l => l.Contains('\t')).Select(l => l.Split('\t')).ToDictionary(c => c[0], c => c[1]);
 }
 
 public class WindowTests
