@@ -47,17 +47,25 @@ namespace 机械设计
 
         private void ControlRecovery(Control root)
         {
+            // Check and radio buttons go back first: their handlers refill the lists and round the
+            // boxes that the second pass then restores.
+            ControlRecovery(root, true);
+            ControlRecovery(root, false);
+        }
+
+        private void ControlRecovery(Control root, bool buttons)
+        {
             foreach (Control c in root.Controls)
             {
                 object v;
-                if (StartState.TryGetValue(c, out v))
+                if (StartState.TryGetValue(c, out v) && (c is ButtonBase) == buttons)
                 {
                     if (c is CheckBox) ((CheckBox)c).Checked = (bool)v;
                     else if (c is RadioButton) ((RadioButton)c).Checked = (bool)v;
                     else if (c is ComboBox && (int)v < ((ComboBox)c).Items.Count) ((ComboBox)c).SelectedIndex = (int)v;
                     else if (c is NumBox) c.Text = (string)v;
                 }
-                ControlRecovery(c);
+                ControlRecovery(c, buttons);
             }
         }
 

@@ -252,8 +252,6 @@ namespace 机械设计
         {
             // ES_Para is reloaded before ControlRecovery restores the tension page.
             ES_Colletion();
-            // Cold/hot coiling refills the material and hook lists, so it goes back before the rest.
-            ControlRecovery(groupBox16);
             ControlRecovery(tabPage_ES);
             this.ES1_RTB_INFO.Clear();
 
