@@ -8,7 +8,7 @@ namespace 机械设计
     {
         #region 报表标签
         /// <summary>
-        /// Title row of a new report sheet, formatted as LS_WriteLabel_Excel does.
+        /// Title row of a new report sheet: merged across A1:H1, centred, 24 pt.
         /// </summary>
         private static void WriteTitle_Excel(Worksheet sheet, string title)
         {

@@ -17,11 +17,7 @@ namespace 机械设计
 		/// </summary>
 		private void LS_WriteLabel_Excel(ref Worksheet sheet)
 		{
-			sheet.get_Range("A1", "H1").Merge(Type.Missing);
-			sheet.get_Range("A1", Type.Missing).VerticalAlignment = 1;
-			sheet.get_Range("A1", Type.Missing).HorizontalAlignment = 3;
-			sheet.get_Range("A1", Type.Missing).Font.Size = 24;
-			sheet.Cells[1, 1] = "片弹簧计算";
+			WriteTitle_Excel(sheet, "片弹簧计算");
 			sheet.get_Range("B2", "D2").Merge(Type.Missing);
 			sheet.Cells[2, 2].HorizontalAlignment = 3;
 			sheet.get_Range("F2", "H2").Merge(Type.Missing);
