@@ -106,7 +106,7 @@ namespace 机械设计
                 {
                     // Forces n to an even count. Math.Round rounds halves to even, so n = 5 gives
                     // Round(2.5) = 2, hence n = 4, while n = 7 gives 8.
-                    Para.n = Math.Round(Para.n / 2) * 2;
+                    Para.n = Math.Max(2, Math.Round(Para.n / 2) * 2);
                     Para.n0 = Para.n + 1;
                     Para.Fp = 2 * Math.PI * Para.E * tan_left * tanb / (Para.n * (Para.D02 / Para.A2 + Para.D01 / Para.A1));
                     Para.S2 = Para.F2 / Para.Fp;
@@ -115,7 +115,7 @@ namespace 机械设计
                 {
                     // n comes from the per-element deflection Sp. S2 is then recomputed from Fp,
                     // so it can differ from the entered value.
-                    Para.n = Math.Round((Para.S2 / (2 * Para.Sp))) * 2;
+                    Para.n = Math.Max(2, Math.Round((Para.S2 / (2 * Para.Sp))) * 2);
                     Para.n0 = Para.n + 1;
                     Para.Fp = 2 * Math.PI * Para.E * tan_left * tanb / (Para.n * (Para.D02 / Para.A2 + Para.D01 / Para.A1));
                     Para.S2 = Para.F2 / Para.Fp;
@@ -130,7 +130,7 @@ namespace 机械设计
             {
                 if (Para.n > 0)
                 {
-                    Para.n = Math.Round(Para.n / 2) * 2;
+                    Para.n = Math.Max(2, Math.Round(Para.n / 2) * 2);
                     Para.n0 = Para.n + 1;
                     Para.Fp = 2 * Math.PI * Para.E * tan_left * tanb / (Para.n * (Para.D02 / Para.A2 + Para.D01 / Para.A1));
                     Para.F2 = Para.S2 * Para.Fp;
@@ -178,11 +178,11 @@ namespace 机械设计
             {
                 Para.INFO += "极限轴向间隙δj应大于1mm。" + Environment.NewLine;
             }
-            else if (!Para.MachPre || Para.D >= 300)
+            else if ((!Para.MachPre || Para.D >= 300) && Para.DeltaJ < Para.D / 50)
             {
                 Para.INFO += "加工精度较低或直径较大时，极限轴向间隙δj应大于D/50。" + Environment.NewLine;
             }
-            else if (!Para.MachPre || Para.D >= 300)
+            else if (Para.DeltaJ < Para.D / 100)
             {
                 Para.INFO += "加工精度较高时，极限轴向间隙δj应大于D/100。" + Environment.NewLine;
             }
@@ -274,12 +274,12 @@ namespace 机械设计
             else { Para.SjS = string.Format("不满足：{0:F2} < 1", Sj); Para.INFO += "试验载荷的静安全系数不满足。" + Environment.NewLine; }
 
             // For each ring, a full-height annulus minus a taper over half the height. The sum is
-            // multiplied by 2n.
-            Para.V = Math.PI * (Math.Pow(Para.D2, 2) - Math.Pow(Para.D2 - Para.a2, 2)) * Para.hh / 4;
-            Para.V += Math.PI * (Math.Pow(Para.D1 + Para.a1, 2) - Math.Pow(Para.D1, 2)) * Para.hh / 4;
-            Para.V -= Math.PI * (Math.Pow(Para.D2 - Para.b2, 2) - Math.Pow(Para.D2 - Para.a2, 2)) * Para.hh / 8;
-            Para.V -= Math.PI * (Math.Pow(Para.D1 + Para.a1, 2) - Math.Pow(Para.D1 + Para.b1, 2)) * Para.hh / 8;
-            Para.V = 2 * Para.n * Para.V;
+            // one ring pair, and the n cone pairs (with half rings at the ends) make n/2 of them.
+            Para.V = Math.PI * (Math.Pow(Para.D2, 2) - Math.Pow(Para.D2 - 2 * Para.a2, 2)) * Para.hh / 4;
+            Para.V += Math.PI * (Math.Pow(Para.D1 + 2 * Para.a1, 2) - Math.Pow(Para.D1, 2)) * Para.hh / 4;
+            Para.V -= Math.PI * (Math.Pow(Para.D2 - 2 * Para.b2, 2) - Math.Pow(Para.D2 - 2 * Para.a2, 2)) * Para.hh / 8;
+            Para.V -= Math.PI * (Math.Pow(Para.D1 + 2 * Para.a1, 2) - Math.Pow(Para.D1 + 2 * Para.b1, 2)) * Para.hh / 8;
+            Para.V = Para.n * Para.V / 2;
             Para.m = Para.Rou * Para.V / 1000;
             return true;
         }
