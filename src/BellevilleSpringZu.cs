@@ -105,7 +105,7 @@ namespace 机械设计
                     {
                         Para.BS_Para.t = t[k * 3 + m1];
                         Para.BS_Para.tp = tp[k * 3 + m1];
-                        if (Para.Head && tp[k] <= 0)//要求所有都是带孔碟簧
+                        if (Para.Head && tp[k * 3 + m1] <= 0)//要求所有都是带孔碟簧
                         {
                             if (m1 == 0)//本来就没有孔
                             {
@@ -279,7 +279,7 @@ namespace 机械设计
                     {
                         Para.BS_Para.t = t[k * 3 + m1];
                         Para.BS_Para.tp = tp[k * 3 + m1];
-                        if (Para.Head && tp[k] <= 0)//要求所有都是带孔碟簧
+                        if (Para.Head && tp[k * 3 + m1] <= 0)//要求所有都是带孔碟簧
                         {
                             if (m1 == 0)//本来就没有孔
                             {
@@ -611,18 +611,24 @@ namespace 机械设计
                     Para.INFO = bs.Para.INFO;
                     return false;
                 }
-                // n and i are worked out here only when both are zero.
-                if (Para.n == 0 && Para.i == 0)
+                // Whichever of n and i is zero is worked out here.
+                if (Para.n == 0 || Para.i == 0)
                 {
                     if (0 == Para.F2 || 0 == Para.S2)
                     {
                         Para.INFO += "缺少工作参数。" + Environment.NewLine;
                         return false;
                     }
-                    Para.n = (int)Math.Ceiling(Para.F2 / (Para.BS_Para.F75 * 1.15));//根据载荷计算碟簧片数
+                    if (Para.n == 0)
+                    {
+                        Para.n = (int)Math.Ceiling(Para.F2 / (Para.BS_Para.F75 * 1.15));//根据载荷计算碟簧片数
+                    }
                     Friction();//计算摩擦系数
                     CalcK();
-                    Para.i = (int)Math.Ceiling(Para.S2 / CalcS_By_F(Para.F2, true, true));//根据变形计算碟簧对合数
+                    if (Para.i == 0)
+                    {
+                        Para.i = (int)Math.Ceiling(Para.S2 / CalcS_By_F(Para.F2, true, true));//根据变形计算碟簧对合数
+                    }
                 }
             }
             return CalcPara();
