@@ -129,7 +129,7 @@ namespace 机械设计
             D = _D;
             d = _d;
 
-            Ip = (Math.PI * Math.Pow(D, 3) - Math.Pow(d, 3)) / (16 * (Math.Pow(D, 2) + Math.Pow(d, 2)));
+            Ip = Math.PI * Math.Pow(D, 3) * Math.Pow(d, 3) / (16 * (Math.Pow(D, 2) + Math.Pow(d, 2)));
             Zt = Math.PI * D * Math.Pow(d, 2) / 16;
         }
     }
