@@ -3486,7 +3486,7 @@ namespace 机械设计
             this.Para.D1 = this.Para.Db + Cal_Ri_By_R1(0.5) - this.Para.d;
             this.Para.D2 = this.Para.D + Cal_Ri_By_R2(0.5) + this.Para.d;
             // The index is taken at the small end.
-            this.Para.C = this.Para.Db / this.Para.d;
+            this.Para.C = Calc_C(this.Para.Db);
             if (this.Para.F2 > 0)
             {
                 // Once F2 is set, the rate becomes the secant F2/S2, replacing the target rate.
