@@ -371,7 +371,7 @@ namespace 机械设计
                     // This loop counts the current cell and the cells to its right.
                     for (int col = e.ColumnIndex; col < this.Columns.Count; col++)
                     {
-                        if (!this.Rows[e.RowIndex].Cells[col].Value.ToString().Equals(strAlarmCode))
+                        if (!string.Equals(this.Rows[e.RowIndex].Cells[col].Value?.ToString(), strAlarmCode))
                             break;
                         iRightCol++;
                         intSumWidth += this.Columns[col].Width;
@@ -381,7 +381,7 @@ namespace 机械设计
                     // This loop counts the current cell again, plus the cells to its left.
                     for (int col = e.ColumnIndex; col >= 0; col--)
                     {
-                        if (!this.Rows[e.RowIndex].Cells[col].Value.ToString().Equals(strAlarmCode))
+                        if (!string.Equals(this.Rows[e.RowIndex].Cells[col].Value?.ToString(), strAlarmCode))
                             break;
                         iLeftCol++;
                         intLeftWidth += this.Columns[col].Width;
@@ -439,7 +439,7 @@ namespace 机械设计
                     #region 向下绘制
                     for (int row = e.RowIndex; row < this.Rows.Count; row++)
                     {
-                        if (!this.Rows[row].Cells[e.ColumnIndex].Value.ToString().Equals(strColValue))
+                        if (!string.Equals(this.Rows[row].Cells[e.ColumnIndex].Value?.ToString(), strColValue))
                             break;
                         iDownRow++;
                         intSumHeight += this.Rows[row].Height;
@@ -450,7 +450,7 @@ namespace 机械设计
                     #region 向上绘制
                     for (int row = e.RowIndex; row >= 0; row--)
                     {
-                        if (!this.Rows[row].Cells[e.ColumnIndex].Value.ToString().Equals(strColValue))
+                        if (!string.Equals(this.Rows[row].Cells[e.ColumnIndex].Value?.ToString(), strColValue))
                             break;
                         iTopRow++;
                         intTopHeight += this.Rows[row].Height;
@@ -517,52 +517,52 @@ namespace 机械设计
 
             if (e.CellStyle.Alignment == DataGridViewContentAlignment.BottomCenter)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, centerCenter, upCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, centerCenter, upCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.BottomLeft)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, leftCenter, upCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, leftCenter, upCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.BottomRight)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, rightCenter, upCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, rightCenter, upCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, centerCenter, middleCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, centerCenter, middleCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleLeft)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, leftCenter, middleCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, leftCenter, middleCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, rightCenter, middleCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, rightCenter, middleCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopCenter)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, centerCenter, topCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, centerCenter, topCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopLeft)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, leftCenter, topCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, leftCenter, topCenter);
                 return;
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopRight)
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, rightCenter, topCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, rightCenter, topCenter);
                 return;
             }
             else
             {
-                g.DrawString((string)e.Value, e.CellStyle.Font, foreBrush, centerCenter, middleCenter);
+                g.DrawString(e.Value.ToString(), e.CellStyle.Font, foreBrush, centerCenter, middleCenter);
             }
         }
         /// <summary>
