@@ -366,16 +366,13 @@ namespace 机械设计 {
             // 检查参数是否正确
             if (!Check_Para()) { return false; }
 
-            bool is_H1 = false, is_H2 = false;
             if (Para.H1 > 0) {
-                // Lengths are worked without dH0 and it is added back at the end; is_H1 and is_H2
-                // record which lengths were entered so only those get it back.
+                // Lengths are worked without dH0 and it is added back at the end to every length
+                // that is set then.
                 Para.H1 -= Para.dH0;
-                is_H1 = true;
             }
             if (Para.H2 > 0) {
                 Para.H2 -= Para.dH0;
-                is_H2 = true;
             }
             // Sizing uses F2 scaled by lamdaF.
             double F00 = Para.F2 * 参数设置.lamdaF;
@@ -682,6 +679,9 @@ namespace 机械设计 {
                     Para.INFO += "最小载荷F1应大于初拉力F0。" + Environment.NewLine;
                 }
             }
+            if (Para.Ha > 0) {
+                Para.Ha -= Para.dH0;
+            }
             if (Para.Ha >= Para.H0) {
                 Para.Sa = Para.Ha - Para.H0;
                 Para.Fa = Para.F0 + Para.Sa * Para.Fp;
@@ -756,11 +756,14 @@ namespace 机械设计 {
                 Para.Hj += Para.dH0;
             }
 
-            if (is_H1) {
+            if (Para.H1 > 0) {
                 Para.H1 += Para.dH0;
             }
-            if (is_H2) {
+            if (Para.H2 > 0) {
                 Para.H2 += Para.dH0;
+            }
+            if (Para.Ha > 0) {
+                Para.Ha += Para.dH0;
             }
 
             return true;
@@ -825,9 +828,9 @@ namespace 机械设计 {
             // 0.5*Rm, torsion against TaoP.
             if (Para.R1 > 0 && Para.R2 > 0 && Para.R3 > 0 && Para.R4 > 0) {
                 //σ
-                double _Sgm = (16 * Para.F2 * Para.D * Para.R1) / (Math.PI * Math.Pow( Para.d, 3 ) * Para.R2) / (0.5 * Para.Rm);
+                double _Sgm = (0.5 * Para.Rm) / ((16 * Para.F2 * Para.D * Para.R1) / (Math.PI * Math.Pow( Para.d, 3 ) * Para.R2));
                 //τ
-                double _Sgt = (8 * Para.F2 * Para.D * Para.R3) / (Math.PI * Math.Pow( Para.d, 3 ) * Para.R4) / Para.TaoP;
+                double _Sgt = Para.TaoP / ((8 * Para.F2 * Para.D * Para.R3) / (Math.PI * Math.Pow( Para.d, 3 ) * Para.R4));
                 Para.Sg = string.Format( "Sσ={0:F2},Sτ={1:F2}", _Sgm, _Sgt );
             }
         }
