@@ -415,7 +415,7 @@ namespace 机械设计
                     // configured maximum.
                     while (true)
                     {
-                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, i_h, Para.Rm_LMH) * Para.Ks;
                         Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                         if (Para.SectionShape)//扁簧
@@ -608,7 +608,7 @@ namespace 机械设计
 
                 while (true)
                 {
-                    Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                    Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, C_h, Para.Rm_LMH) * Para.Ks;
                     Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                     if (Para.SectionShape)//扁簧
@@ -808,6 +808,8 @@ namespace 机械设计
                     }
                     else
                     {
+                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                        Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
                         // This comes from σmax = E·h/R with the stress at the permissible value.
                         Para.R = Math.Round(Para.E * Para.h / Para.SigmaP, 2);
                     }
@@ -837,7 +839,7 @@ namespace 机械设计
 
                         while (true)
                         {
-                            Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                            Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, ii_h, Para.Rm_LMH) * Para.Ks;
                             Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                             if (Para.SectionShape)//扁簧
@@ -859,6 +861,7 @@ namespace 机械设计
                                 if (flg == 参数设置.HelicalSpring_Calc_num)
                                 {
                                     MessageBox.Show(string.Format("迭代达到最大次数{0:F0}，计算失败！！！", 参数设置.HelicalSpring_Calc_num), "警告");
+                                    break;
                                 }
                             }
                         }
@@ -877,7 +880,7 @@ namespace 机械设计
 
                     while (true)
                     {
-                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, i_h, Para.Rm_LMH) * Para.Ks;
                         Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                         if (Para.SectionShape)//扁簧
@@ -957,6 +960,8 @@ namespace 机械设计
                 }
                 else
                 {
+                    Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                    Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
                     // This comes from σmax = 2.6·E·h/R1 with the stress at the permissible value.
                     Para.R1 = Math.Round(2.6 * Para.E * Para.h / Para.SigmaP, 2);
                     Para.R = Math.Round(Para.R1 / 1.6, 2);
@@ -989,7 +994,7 @@ namespace 机械设计
 
                         while (true)
                         {
-                            Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                            Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, ii_h, Para.Rm_LMH) * Para.Ks;
                             Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                             if (Para.SectionShape)//扁簧
@@ -1010,6 +1015,7 @@ namespace 机械设计
                                 if (flg == 参数设置.HelicalSpring_Calc_num)
                                 {
                                     MessageBox.Show(string.Format("迭代达到最大次数{0:F0}，计算失败！！！", 参数设置.HelicalSpring_Calc_num), "警告");
+                                    break;
                                 }
                             }
                         }
@@ -1028,7 +1034,7 @@ namespace 机械设计
 
                     while (true)
                     {
-                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                        Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, i_h, Para.Rm_LMH) * Para.Ks;
                         Para.SigmaP = 材料数据.FSS_FindSigmaP(Para.LoadType, Para.SigmaP_LMH) * Para.Rm;//计算[σp]
 
                         if (Para.SectionShape)//扁簧
@@ -1124,7 +1130,7 @@ namespace 机械设计
 
                 while (true)
                 {
-                    Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, Para.h, Para.Rm_LMH) * Para.Ks;
+                    Para.Rm = 材料数据.FSS_FindRm(Para.SpringType, Para.Material, Para.Brand, Para.Hard, C_h, Para.Rm_LMH) * Para.Ks;
 
                     if (Para.SectionShape)//扁簧
                     {
