@@ -396,10 +396,10 @@ namespace 机械设计
             double a0 = CalcB(0.45, Gama1);
             double value;
             string s;
-            // This test runs before any band. Any Gama2 above 0.45 gives the under-ten-thousand
-            // text, even if it is not above a0. For Gama1 >= 0, a0 = 0.45 + 0.3298·Gama1, which is
+            // This test runs before any band. Any Gama2 above a0 gives the under-ten-thousand
+            // text. For Gama1 >= 0, a0 = 0.45 + 0.3298·Gama1, which is
             // never below 0.45.
-            if (Gama2 > 0.45) s = "<1万次(耐疲劳钢丝)";
+            if (Gama2 > a0) s = "<1万次(耐疲劳钢丝)";
             else if (Gama2 < b5) s = ">1千万次(耐疲劳钢丝)";
             else if (Gama2 <= b4)
             {
