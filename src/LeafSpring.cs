@@ -57,7 +57,7 @@ namespace 机械设计
                         if (Para.h > 0 && Para.F > 0 && Para.Sy > 0)
                             CalType = 1;//已知求L
                         else if (Para.L > 0 && Para.F > 0 && Para.Sy > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.L > 0 && Para.h > 0 && Para.Sy > 0)
                             CalType = 5;//已知求F
                         else if (Para.L > 0 && Para.h > 0 && Para.F > 0)
@@ -99,7 +99,7 @@ namespace 机械设计
                         if (Para.h > 0 && Para.n > 0 && Para.F > 0 && Para.Sy > 0)
                             CalType = 1;//已知求L
                         else if (Para.L > 0 && Para.n > 0 && Para.F > 0 && Para.Sy > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.L > 0 && Para.h > 0 && Para.F > 0 && Para.Sy > 0)
                             CalType = 0;//已知求n
                         else if (Para.L > 0 && Para.h > 0 && Para.n > 0 && Para.Sy > 0)
@@ -176,7 +176,7 @@ namespace 机械设计
                         {
                             if (Para.Sy > 0 || Para.Sx > 0)
                             {
-                                CalType = 3;//已知求h
+                                CalType = 4;//已知求h
                                 return true;
                             }
                         }
@@ -229,7 +229,7 @@ namespace 机械设计
                         if (Para.h > 0 && Para.F > 0 && Para.Sx > 0)
                             CalType = 2;//已知求R
                         else if (Para.R > 0 && Para.F > 0 && Para.Sx > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.R > 0 && Para.h > 0 && Para.Sx > 0)
                             CalType = 5;//已知求F
                         else if (Para.R > 0 && Para.h > 0 && Para.F > 0)
@@ -271,7 +271,7 @@ namespace 机械设计
                         if (Para.h > 0 && Para.F > 0 && Para.Sy > 0)
                             CalType = 2;//已知求R
                         else if (Para.R > 0 && Para.F > 0 && Para.Sy > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.R > 0 && Para.h > 0 && Para.Sy > 0)
                             CalType = 5;//已知求F
                         else if (Para.R > 0 && Para.h > 0 && Para.F > 0)
@@ -312,7 +312,7 @@ namespace 机械设计
                         if (Para.h > 0 && Para.F > 0 && Para.Sx > 0)
                             CalType = 1;//已知求L
                         else if (Para.L > 0 && Para.F > 0 && Para.Sx > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.L > 0 && Para.h > 0 && Para.Sx > 0)
                             CalType = 5;//已知求F
                         else if (Para.L > 0 && Para.h > 0 && Para.F > 0)
@@ -358,7 +358,7 @@ namespace 机械设计
                         else if (Para.L > 0 && Para.h > 0 && Para.F > 0 && Para.Sy > 0)
                             CalType = 2;//已知求R
                         else if (Para.L > 0 && Para.R > 0 && Para.F > 0 && Para.Sy > 0)
-                            CalType = 3;//已知求h
+                            CalType = 4;//已知求h
                         else if (Para.L > 0 && Para.R > 0 && Para.h > 0 && Para.Sy > 0)
                             CalType = 5;//已知求F
                         else if (Para.L > 0 && Para.R > 0 && Para.h > 0 && Para.F > 0)
