@@ -65,7 +65,7 @@ namespace 机械设计
             QRCoder.QRCode qrCode = new QRCoder.QRCode(qrCodeData);
             // The icon covers 15% of the centre with a 3-pixel border, hiding modules there.
             // Reading the code back then depends on level Q error correction.
-            return qrCode.GetGraphic(5, darkColor, lightColor, 机械设计.Properties.Resources._1, 15, 3);
+            return qrCode.GetGraphic(pixelsPerModule, darkColor, lightColor, 机械设计.Properties.Resources._1, 15, 3, drawQuietZones);
         }
 
         static public void QrcodeSave(PictureBox pictureBox)
