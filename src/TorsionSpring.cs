@@ -65,8 +65,9 @@ namespace 机械设计
                 }
             }
             // With d, D and n all given nothing is solved, so Tp is not needed here; Calculation
-            // derives it later from the geometry.
-            if (Para.d > 0 && Para.D > 0 && Para.n > 0) { return true; }
+            // derives it later from the geometry. Forces are still turned into torques below.
+            bool dDnGiven = Para.d > 0 && Para.D > 0 && Para.n > 0;
+            if (dDnGiven && Para.LoadInputType) { return true; }
             //载荷为扭矩，只需求出Tp
             if (Para.LoadInputType)
             {
@@ -96,7 +97,7 @@ namespace 机械设计
                     }
                 }
             }
-            if (Para.T1 == 0 && Para.T2 == 0)
+            if (Para.T1 == 0 && Para.T2 == 0 && !dDnGiven)
             {
                 Para.INFO += "请输入载荷。" + Environment.NewLine;
                 return false;
@@ -107,8 +108,17 @@ namespace 机械设计
                 // otherwise. E.g. F = 10 at R1 = 20 gives 200.
                 if (Para.Head == 2)
                 {
-                    Para.T1 *= Para.D / 2;
-                    Para.T2 *= Para.D / 2;
+                    if (Para.D > 0)
+                    {
+                        Para.T1 *= Para.D / 2;
+                        Para.T2 *= Para.D / 2;
+                        Para.Ta *= Para.D / 2;
+                    }
+                    else
+                    {
+                        Para.INFO += "请输入弹簧中径D。" + Environment.NewLine;
+                        return false;
+                    }
                 }
                 else if (Para.Head == 3)
                 {
@@ -116,6 +126,7 @@ namespace 机械设计
                     {
                         Para.T1 *= Para.R3;
                         Para.T2 *= Para.R3;
+                        Para.Ta *= Para.R3;
                     }
                     else
                     {
@@ -129,6 +140,7 @@ namespace 机械设计
                     {
                         Para.T1 *= Para.R1;
                         Para.T2 *= Para.R1;
+                        Para.Ta *= Para.R1;
                     }
                     else
                     {
@@ -138,6 +150,7 @@ namespace 机械设计
                 }
             }
             //根据需求求变形刚度Tp
+            if (dDnGiven) { return true; }
             if (Para.FaiH > 0)
             {
                 Para.Tp = (Para.T2 - Para.T1) / Para.FaiH;
@@ -257,7 +270,7 @@ namespace 机械设计
             d = Para.d; D = Para.D; n = Para.n;
             do
             {
-                Para.Rm = 材料数据.FindRm(Para.isCool, Para.Material, Para.Brand, Para.Hard, Para.d, Para.Rm_LMH) * Para.Ks;
+                Para.Rm = 材料数据.FindRm(Para.isCool, Para.Material, Para.Brand, Para.Hard, d, Para.Rm_LMH) * Para.Ks;
                 Para.SigmaP = Para.Rm * 材料数据.FindTaoP(Para.isCool, "TS", Para.LoadType, Para.Material, Para.Brand, Para.SigmaP_LMH);
                 double C_ = 参数设置.C0;    //循环用，防止无穷循环
                 double K_ = Calc_K(C_, Para.SpringType, Para.SectionShape);
@@ -603,10 +616,18 @@ namespace 机械设计
                 Para.AlphaS -= 360;
                 Para.AlphaJ -= 360;
             }
-            // Torques go back to forces through R3 for Head 3 and R1 otherwise.
-            if (!Para.LoadInputType && Para.Head != 2)
+            // Torques go back to forces through D/2 for Head 2, R3 for Head 3 and R1 otherwise.
+            if (!Para.LoadInputType)
             {
-                if (Para.Head == 3)
+                if (Para.Head == 2)
+                {
+                    Para.T1 = Para.T1 / (Para.D / 2);
+                    Para.T2 = Para.T2 / (Para.D / 2);
+                    Para.Ta = Para.Ta / (Para.D / 2);
+                    Para.Ts = Para.Ts / (Para.D / 2);
+                    Para.Tj = Para.Tj / (Para.D / 2);
+                }
+                else if (Para.Head == 3)
                 {
                     Para.T1 = Para.T1 / Para.R3;
                     Para.T2 = Para.T2 / Para.R3;
