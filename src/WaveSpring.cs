@@ -134,7 +134,7 @@ namespace 机械设计
             switch (Para.StructuralType)
             {
                 case 0://宽幅单项带锁底波形弹簧
-                    // Load for a given stress. For every type except 3 this is the inverse of
+                    // Load for a given stress. For every type this is the inverse of
                     // Cal_Sigma. Cal_Fs uses it to turn the test stress into a test load.
                     return 2 * Para.b * Pow(Para.t, 2) * Para.Nw * Sigma / (3 * Para.D * Sin(PI / (2 * Para.Nw)));
                 case 1://宽幅单项波形弹簧
@@ -196,7 +196,7 @@ namespace 机械设计
                         case 2://宽幅双向波形弹簧
                             return 3 * F * Para.D * Sin(PI / (2 * Para.Nw)) / (2 * Para.b * Pow(Para.t, 2) * Para.Nw);
                         case 3://宽幅交错组合波形弹簧
-                            return 3 * F * Para.D * Sin(PI / (Para.n * 2 * Para.Nw)) / (2 * Para.b * Pow(Para.t, 2) * Para.Nw);
+                            return 3 * F * Para.D * Sin(PI / (2 * Para.Nw)) / (Para.n * 2 * Para.b * Pow(Para.t, 2) * Para.Nw);
 
                         case 4://窄幅单向波形弹簧
                             return 3 * PI * Para.D * F / (4 * Para.b * Pow(Para.t * Para.Nw, 2));
@@ -716,7 +716,7 @@ namespace 机械设计
                 else if (Para.Gama <= 0.6){double life = 7.5 + 2.5 * (Para.Gama - 0.55) / (0.6 - 0.55);Para.Life = $"≈{life:f2}×10^4";}
                 else if (Para.Gama <= 0.67){double life = 1 + 1 * (Para.Gama - 0.6) / (0.67 - 0.6);Para.Life = $"≈{life:f2}×10^5";}
                 else if (Para.Gama <= 0.70){double life = 2 + 8 * (Para.Gama - 0.67) / (0.70 - 0.67);Para.Life = $"≈{life:f2}×10^5";}
-                else{Para.Life = "<1×10^6";}
+                else{Para.Life = ">1×10^6";}
             }
             if (Para.SigmaB > Para.Rm) { Para.INFO += "压并应力超过了抗拉强度。" + Environment.NewLine; }
         }
