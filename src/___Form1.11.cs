@@ -17,7 +17,7 @@ namespace 机械设计
         /// </summary>
         private void WS1_WriteData_Excel(ref Microsoft.Office.Interop.Excel.Worksheet sheet)
         {
-            sheet.Cells[2, 2] = TS_CB_Material.Text + " " + CS_CB_Material_Brand.Text;
+            sheet.Cells[2, 2] = TS_CB_Material.Text + " " + TS_CB_Material_Brand.Text;
             // The hardness cell is filled only while the hardness choice is shown; otherwise cell
             // F2 is left untouched.
             if (TS_CB_Material_Hard.Visible)
