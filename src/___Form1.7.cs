@@ -29,13 +29,14 @@ public partial class 窗体_Form1 : Form
 			sheet.Cells[2, 2] = "非常用系列";
 		else
 		{
+			sheet.Cells[2, 2] = "";
 			var i = 0;
 			for (; i < 弹簧参数.BS_SeriesABC_D.Count(); i++)
 				try
 				{
 					// The first table entry whose D equals the chosen diameter decides the lookup,
 					// and the loop stops there. If t matches none of series A, B or C, cell B2 is
-					// left as it was: blank on a new sheet, or the template's content.
+					// left blank.
 					if (double.Parse(str2[0]) == 弹簧参数.BS_SeriesABC_D[i])
 					{
 						if (double.Parse(str2[1]) == 弹簧参数.BS_SeriesA_t[i])
