@@ -484,6 +484,12 @@ namespace 机械设计
         {
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
             FSS_Colletion();
+            double b;
+            if (!string.IsNullOrWhiteSpace(FSS_CB_b.Text) && !double.TryParse(FSS_CB_b.Text, out b))
+            {
+                Cursor = System.Windows.Forms.Cursors.Default;
+                return;
+            }
             FlatSpiralSpring FSS = new FlatSpiralSpring(FSS_Para);
             if (FSS.Calculation())
             {
