@@ -223,6 +223,7 @@ namespace 机械设计
             AS_Para.E = AS_DB_E.Value;
             AS_Para.Nu = AS_DB_Nu.Value;
             AS_Para.Rou = AS_DB_Rou.Value;
+            AS_Para.Material = AS_CB_Material.SelectedIndex;
 
         }
 
