@@ -156,6 +156,17 @@ namespace 机械设计.Tests
         }
 
         [Fact]
+        public void BellevilleSpringZu_WorksOutOnlyTheMissingCount()
+        {
+            var p = Bsz(); p.i = 0; p.F2 = 12500;
+            var z = new BellevilleSpringZu(p);
+            Assert.True(z.Calculation());
+            Assert.Equal(2, z.Para.n);   // as given
+            Assert.Equal(3, z.Para.i);   // S2 = 1.8 over a little more than 0.6 per pair at F2
+            Near(16.2, z.Para.Hz);
+        }
+
+        [Fact]
         public void BellevilleSpringZu_RefusesAutoSizeOfCustomSeries()
         {
             var p = Bsz(); p.AutoSize = true; p.F2 = 12000;
@@ -228,17 +239,19 @@ namespace 机械设计.Tests
             Assert.Contains("工作高度应大于材料厚度t×总圈数n1。", w.Para.INFO);
         }
 
+        // 60Si2MnA, high precision (μ = 0.123, θ = atan μ), β = 14°, D2 = 200, n cone pairs, F2 = 400 kN.
+        static AS_Parameters As(double n) => new AS_Parameters
+        {
+            Type = false, MachPre = true, Beta = 14 * Math.PI / 180, D2 = 200, n = n, F2 = 400000,
+            Miu = 0.123, Theta = Math.Atan(0.123), SigmaS = 材料数据.AS_Material_SigmaS[0],
+            Sigma2p = 材料数据.FindAS_SigmaS_Outer(2), Sigma1p = 材料数据.FindAS_SigmaS_Inner(2),
+            E = 材料数据.AS_Material_E[0], Nu = 材料数据.AS_Material_Nu[0], Rou = 材料数据.AS_Material_Rou[0],
+        };
+
         [Fact]
         public void AnnularSpring_FillsRingsAndMatchesRateAndStresses()
         {
-            // 60Si2MnA, high precision (μ = 0.123, θ = atan μ), β = 14°, D2 = 200, 10 rings, F2 = 400 kN.
-            var a = new AnnularSpring(new AS_Parameters
-            {
-                Type = false, MachPre = true, Beta = 14 * Math.PI / 180, D2 = 200, n = 10, F2 = 400000,
-                Miu = 0.123, Theta = Math.Atan(0.123), SigmaS = 材料数据.AS_Material_SigmaS[0],
-                Sigma2p = 材料数据.FindAS_SigmaS_Outer(2), Sigma1p = 材料数据.FindAS_SigmaS_Inner(2),
-                E = 材料数据.AS_Material_E[0], Nu = 材料数据.AS_Material_Nu[0], Rou = 材料数据.AS_Material_Rou[0],
-            });
+            var a = new AnnularSpring(As(10));
             Assert.True(a.Calculation());
             var p = a.Para;
             // h = 0.18 D2 = 36, b1 = h/4 = 9, b2 = 1.3 b1 = 11.7, δ0 = h/4; D1 = D2 − 2(b1+b2) − (h−δ0) tanβ
@@ -250,6 +263,18 @@ namespace 机械设计.Tests
             Near(660.342, p.Sigma2);   // σ2 = F2/(π A2 tan(β+θ))
             Near(818.909, p.Sigma1);   // σ1 = F2/(π A1 tan(β+θ))
             Near(225, p.H0);           // H0 = n (h + δ0)/2
+            // a2 = b2 + h tanβ/2, a1 = b1 + h tanβ/2 are radial; one outer and one inner ring make
+            // π h/4 [D2² − (D2−2a2)² + (D1+2a1)² − D1²] less the tapers, 500840.47, and there are n/2 such pairs
+            Near(2504202.37, p.V);
+        }
+
+        [Fact]
+        public void AnnularSpring_TakesOneConePairEnteredAsTwo()
+        {
+            var a = new AnnularSpring(As(1));
+            Assert.True(a.Calculation());
+            Assert.Equal(2, a.Para.n);     // the count is kept even
+            Near(80260.75, a.Para.Fp);     // k ∝ 1/n: 16052.15·10/2
         }
 
         [Fact]

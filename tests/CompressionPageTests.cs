@@ -64,6 +64,7 @@ public class CompressionPageTests : IDisposable
     public void ConeRateLoadsStressesAndLengths()
     {
         CalculateCone(40, 80);
+        Near("CS_DB_C", 6.667);      // 2 R1/d at the small end
         Near("CS_DB_Fp", 5.299);     // G d^4/(16 n (R1+R2)(R1^2+R2^2)) = 78500*81/(16*5*30*500)
         Near("CS_DB_S1", 7.549);     // 40/5.29875
         Near("CS_DB_H1", 42.451);

@@ -63,6 +63,17 @@ public class ExtensionPageTests
     }
 
     [Fact]
+    public void HookSafetyFactorIsStrengthOverStress()
+    {
+        var form = TypeSpring(Window.Start());
+        foreach (var r in new[] { "ES_DB_R1", "ES_DB_R2", "ES_DB_R3", "ES_DB_R4" }) form.Box(r).Value = 8;
+        Window.Click(form, "ES_B_Calculation_Click");
+        // σ = 16 F2 D R1/(π d³ R2) = 16*100*16/(8π) = 1018.6; Sσ = 0.5 Rm/σ = 1055/1018.6
+        Assert.StartsWith("Sσ=1.04,", form.Box("ES_TB_Sg").Text);
+        form.Close();
+    }
+
+    [Fact]
     public void RefusesMeanDiameterNotAboveWireDiameter()
     {
         var form = TypeSpring(Window.Start(), D: 2);

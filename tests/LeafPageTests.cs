@@ -41,6 +41,20 @@ public class LeafPageTests
     }
 
     [Fact]
+    public void SolvesRoundWireDiameter()
+    {
+        var form = Window.Start();
+        form.Get<RadioButton>("LS_RB_Circle").Checked = true;
+        form.Box("LS_DB_L").Text = "50";
+        form.Box("LS_DB_F").Text = "8";
+        form.Box("LS_DB_Sy").Text = "3.538";
+        Window.Click(form, "LS_B_Calculation_Click");
+        // h⁴ = 64 F L³/(3π E Sy) = 64*8*125000/(3π*119952*3.538) = 16.0
+        Assert.Equal(2, form.Box("LS_DB_h").Value, 3);
+        form.Close();
+    }
+
+    [Fact]
     public void RefusesTwoUnknowns()
     {
         var form = Calculated("0");

@@ -6,16 +6,21 @@ using 机械设计;
 public class TorsionPageTests
 {
     /// <summary>A spring twisted against its winding (逆扭), YB/T 5311 E级, torques 200 and 500 N·mm.</summary>
-    static 窗体_Form1 Calculated(string d, string D)
+    static 窗体_Form1 Calculated(string d, string D, string T1 = "200", string T2 = "500", string R1 = null)
     {
         var form = Window.Start();
         form.Get<RadioButton>("TS_RB_Ni").Checked = true;
         form.Get<ComboBox>("TS_CB_Material_Brand").SelectedIndex = 0;
+        if (R1 != null)
+        {
+            form.Get<RadioButton>("TS_RB_LoadInputType_F").Checked = true;
+            form.Box("TS_DB_R1").Text = R1;
+        }
         form.Box("TS_DB_dd").Text = d;
         form.Box("TS_DB_D").Text = D;
         form.Box("TS_DB_n").Text = "6";
-        form.Box("TS_DB_T1").Text = "200";
-        form.Box("TS_DB_T2").Text = "500";
+        form.Box("TS_DB_T1").Text = T1;
+        form.Box("TS_DB_T2").Text = T2;
         Window.Click(form, "TS_B_Calculation_Click");
         return form;
     }
@@ -41,6 +46,17 @@ public class TorsionPageTests
         Assert.Equal(14, form.Box("TS_DB_D1").Value);
         Assert.Equal(18, form.Box("TS_DB_D2").Value);
         Assert.Equal(14, form.Box("TS_DB_H0").Value);
+        form.Close();
+    }
+
+    [Fact]
+    public void ForcesAtTheArmStressTheWireAsTheirTorquesDo()
+    {
+        // 10 and 25 N at R1 = 20 are the 200 and 500 N·mm above; the loads are shown as forces again
+        var form = Calculated("2", "16", "10", "25", "20");
+        Assert.Equal(701.99, form.Box("TS_DB_Sigma2").Value, 2);
+        Assert.Equal(280.79, form.Box("TS_DB_Sigma1").Value, 1);
+        Assert.Equal(25, form.Box("TS_DB_T2").Value, 3);
         form.Close();
     }
 

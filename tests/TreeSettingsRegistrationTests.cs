@@ -57,9 +57,11 @@ public class TreeSettingsRegistrationTests
     {
         var path = (string)typeof(窗体_Form1).GetField("SetFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(new 窗体_Form1());
         File.Delete(path);
+        var alpha1 = 参数设置.Alpha1;
         try
         {
             var form = Window.Start();
+            form.Box("Set_DB_Alpha1").Text = "8";
             form.Box("Set_DB_RwMax").Text = "0.75";
             form.Box("TS_DB_RoundAlpha0").Text = "10";
             form.Box("BS1_DB_DateNum").Text = "50";
@@ -70,6 +72,7 @@ public class TreeSettingsRegistrationTests
 
             var next = Window.Start();
             Assert.Equal(0.75, next.Box("Set_DB_RwMax").Value);
+            Assert.Equal(8, 参数设置.Alpha1); // the calculations use what was read
             Assert.Equal(10, next.Box("TS_DB_RoundAlpha0").Value);
             Assert.Equal(50, next.Box("BS1_DB_DateNum").Value);
             // The rest keep what the first window wrote: the designer's 30 points
@@ -79,6 +82,7 @@ public class TreeSettingsRegistrationTests
         finally
         {
             File.Delete(path); // the next window starts from the defaults again
+            参数设置.Alpha1 = alpha1;
         }
     }
 
