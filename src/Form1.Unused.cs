@@ -1,4 +1,4 @@
-﻿// Second copies of 窗体_Form1 handlers, moved out of ___Form1.cs. This file stays out of the build:
+﻿// Second copies of 窗体_Form1 handlers, moved out of 窗体_Form1.cs. This file stays out of the build:
 // each handler here either repeats the handler that the page's own file defines and the designer wires,
 // or serves a control this window does not have, and calls code that exists nowhere (COM, X_Calc_Check,
 // X_Try_All, tabChange, Registry_Status...).
