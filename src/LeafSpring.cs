@@ -435,11 +435,11 @@ namespace 机械设计
             {
                 case 1:
                     // The round section swaps b h³/12 for π h⁴/64, so 4 / (b h³) becomes 64 / (3π
-                    // h⁴). Here 9.424777960769379 is 3π.
+                    // h⁴).
                     if (Para.SectionShape)
                         Para.L = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (4 * Para.F), 1.0 / 3.0);//计算L
                     else
-                        Para.L = Math.Pow(9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (64 * Para.F), 1.0 / 3.0);
+                        Para.L = Math.Pow(3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (64 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -449,13 +449,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(4 * Math.Pow(Para.L, 3) * Para.F / (Para.E * Para.b * Para.Sy), 1.0 / 3.0);//计算h
                     else
-                        Para.h = Math.Pow(64 * Math.Pow(Para.L, 3) * Para.F / (9.424777960769379 * Para.E * Para.Sy), 1.0 / 4.0);
+                        Para.h = Math.Pow(64 * Math.Pow(Para.L, 3) * Para.F / (3 * Math.PI * Para.E * Para.Sy), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (4 * Math.Pow(Para.L, 3));//计算F
                     else
-                        Para.F = 9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (64 * Math.Pow(Para.L, 3));
+                        Para.F = 3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (64 * Math.Pow(Para.L, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -465,7 +465,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sy = 64 * Math.Pow(Para.L, 3) * Para.F / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//已知求Sy(Sx=0)
+                        Para.Sy = 64 * Math.Pow(Para.L, 3) * Para.F / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sy(Sx=0)
                         Para.Sx = 0;
                     }
                     break;
@@ -489,7 +489,7 @@ namespace 机械设计
                 // The round section modulus is taken as 0.1 h³, close to π h³/32 ≈ 0.098 h³.
                 Para.Sigma = Para.F * Para.L / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.L);//计算极限载荷
-                Para.Scy = 64 * Para.Fc * Math.Pow(Para.L, 3) / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scy = 64 * Para.Fc * Math.Pow(Para.L, 3) / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Para.L * Para.h * Para.h / 4;//计算板簧体积
             }
             // Only the vertical deflection applies to this type, so the limit Scx is zero.
@@ -515,7 +515,7 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.L = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (6 * Para.F), 1.0 / 3.0);
                     else
-                        Para.L = Math.Pow(3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (32 * Para.F), 1.0 / 3.0);
+                        Para.L = Math.Pow(Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (32 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -525,13 +525,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(6 * Math.Pow(Para.L, 3) * Para.F / (Para.E * Para.b * Para.Sy), 1.0 / 3.0);//计算h
                     else
-                        Para.h = Math.Pow(32 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Para.Sy), 1.0 / 4.0);
+                        Para.h = Math.Pow(32 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Para.Sy), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (6 * Math.Pow(Para.L, 3));//计算F
                     else
-                        Para.F = 3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (32 * Math.Pow(Para.L, 3));
+                        Para.F = Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (32 * Math.Pow(Para.L, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -541,7 +541,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sy = 32 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//已知求Sy
+                        Para.Sy = 32 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sy
                         Para.Sx = 0;
                     }
                     break;
@@ -558,7 +558,7 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.L / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.L);//计算极限载荷
-                Para.Scy = 32 * Para.Fc * Math.Pow(Para.L, 3) / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scy = 32 * Para.Fc * Math.Pow(Para.L, 3) / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Para.L * Para.h * Para.h / 4;//计算板簧体积
             }
             Para.Scx = 0;
@@ -579,13 +579,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.n = 6 * Math.Pow(Para.L, 3) * Para.F / (Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy);//计算n
                     else
-                        Para.n = 32 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sy);
+                        Para.n = 32 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy);
                     break;
                 case 1:
                     if (Para.SectionShape)
                         Para.L = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.n * Para.Sy / (6 * Para.F), 1.0 / 3.0);
                     else
-                        Para.L = Math.Pow(3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.n * Para.Sy / (32 * Para.F), 1.0 / 3.0);
+                        Para.L = Math.Pow(Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.n * Para.Sy / (32 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -595,13 +595,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(6 * Math.Pow(Para.L, 3) * Para.F / (Para.E * Para.b * Para.n * Para.Sy), 1.0 / 3.0);//计算h
                     else
-                        Para.h = Math.Pow(32 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Para.n * Para.Sy), 1.0 / 4.0);
+                        Para.h = Math.Pow(32 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Para.n * Para.Sy), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.n * Para.Sy / (6 * Math.Pow(Para.L, 3));//计算F
                     else
-                        Para.F = 3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.n * Para.Sy / (32 * Math.Pow(Para.L, 3));
+                        Para.F = Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.n * Para.Sy / (32 * Math.Pow(Para.L, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -611,7 +611,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sy = 32 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Para.n * Math.Pow(Para.h, 4));//已知求Sy
+                        Para.Sy = 32 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Para.n * Math.Pow(Para.h, 4));//已知求Sy
                         Para.Sx = 0;
                     }
                     break;
@@ -631,7 +631,7 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.L / (0.1 * Math.Pow(Para.h, 3) * Para.n);//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.n * Para.SigmaP / (Para.L);//计算极限载荷
-                Para.Scy = 32 * Para.Fc * Math.Pow(Para.L, 3) / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.n);//计算极限变形
+                Para.Scy = 32 * Para.Fc * Math.Pow(Para.L, 3) / (Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.n);//计算极限变形
                 Para.V = Math.PI * Para.L * Para.h * Para.h * Para.n / 4;//计算板簧体积
             }
             Para.Scx = 0;
@@ -668,16 +668,16 @@ namespace 机械设计
                     {
                         if (Para.Sy > 0)
                         {
-                            // In the round forms, 47.12388980384689 is 15π. The value 752 / (15π)
+                            // In the round forms, the value 752 / (15π)
                             // follows from 47 / (5 b h³) with b h³/12 swapped for π h⁴/64, and the
                             // Sx factor becomes 32/π.
-                            Para.R = Math.Pow(47.12388980384689 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (752 * Para.F), 1.0 / 3.0);//已知求R
-                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算Sx
+                            Para.R = Math.Pow(15 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (752 * Para.F), 1.0 / 3.0);//已知求R
+                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sx
                         }
                         else
                         {
-                            Para.R = Math.Pow(3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (32 * Para.F), 1.0 / 3.0);//已知求R
-                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (47.12388980384689 * Para.E * Math.Pow(Para.h, 4));//计算Sy
+                            Para.R = Math.Pow(Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (32 * Para.F), 1.0 / 3.0);//已知求R
+                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (15 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sy
                         }
                     }
                     break;
@@ -715,13 +715,13 @@ namespace 机械设计
                     {
                         if (Para.Sy > 0)
                         {
-                            Para.h = Math.Pow(752 * Math.Pow(Para.R, 3) * Para.F / (47.12388980384689 * Para.E * Para.Sy), 1.0 / 4.0);//已知求h
-                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算Sx
+                            Para.h = Math.Pow(752 * Math.Pow(Para.R, 3) * Para.F / (15 * Math.PI * Para.E * Para.Sy), 1.0 / 4.0);//已知求h
+                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sx
                         }
                         else
                         {
-                            Para.h = Math.Pow(32 * Math.Pow(Para.R, 3) * Para.F / (3.141592653589793 * Para.E * Para.Sx), 1.0 / 4.0);//已知求h
-                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (47.12388980384689 * Para.E * Math.Pow(Para.h, 4));//计算Sy
+                            Para.h = Math.Pow(32 * Math.Pow(Para.R, 3) * Para.F / (Math.PI * Para.E * Para.Sx), 1.0 / 4.0);//已知求h
+                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (15 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sy
                         }
                     }
                     break;
@@ -743,13 +743,13 @@ namespace 机械设计
                     {
                         if (Para.Sy > 0)
                         {
-                            Para.F = 47.12388980384689 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (752 * Math.Pow(Para.R, 3));//已知求F
-                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算Sx
+                            Para.F = 15 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (752 * Math.Pow(Para.R, 3));//已知求F
+                            Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sx
                         }
                         else
                         {
-                            Para.F = 3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (32 * Math.Pow(Para.R, 3));//已知求F
-                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (47.12388980384689 * Para.E * Math.Pow(Para.h, 4));//计算Sy
+                            Para.F = Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (32 * Math.Pow(Para.R, 3));//已知求F
+                            Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (15 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sy
                         }
                     }
                     break;
@@ -761,8 +761,8 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (47.12388980384689 * Para.E * Math.Pow(Para.h, 4));//已知求Sy
-                        Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//已知求Sx
+                        Para.Sy = 752 * Math.Pow(Para.R, 3) * Para.F / (15 * Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sy
+                        Para.Sx = 32 * Math.Pow(Para.R, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sx
                     }
                     break;
             }
@@ -780,8 +780,8 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.R / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.R);//计算极限载荷
-                Para.Scy = 752 * Para.Fc * Math.Pow(Para.R, 3) / (47.12388980384689 * Para.E * Math.Pow(Para.h, 4));//计算极限变形y
-                Para.Scx = 32 * Para.Fc * Math.Pow(Para.R, 3) / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算极限变形x
+                Para.Scy = 752 * Para.Fc * Math.Pow(Para.R, 3) / (15 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形y
+                Para.Scx = 32 * Para.Fc * Math.Pow(Para.R, 3) / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形x
                 Para.V = Math.PI * Math.PI * Para.R * Para.h * Para.h / Math.Pow(2, 3);//计算板簧体积
             }
             // Stiffness and energy use Sy; Sx is only reported.
@@ -802,7 +802,7 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.R = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (4.27 * Para.F), 1.0 / 3.0);//已知求R
                     else
-                        Para.R = Math.Pow(9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (68.32 * Para.F), 1.0 / 3.0);
+                        Para.R = Math.Pow(3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (68.32 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -812,13 +812,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(4.27 * Math.Pow(Para.R, 3) * Para.F / (Para.E * Para.b * Para.Sx), 1.0 / 3.0);//已知求h
                     else
-                        Para.h = Math.Pow(68.32 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Para.Sx), 1.0 / 4.0);
+                        Para.h = Math.Pow(68.32 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Para.Sx), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (4.27 * Math.Pow(Para.R, 3));//已知求F
                     else
-                        Para.F = 9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (68.32 * Math.Pow(Para.R, 3));
+                        Para.F = 3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (68.32 * Math.Pow(Para.R, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -828,7 +828,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sx = 68.32 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算Sx
+                        Para.Sx = 68.32 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sx
                         Para.Sy = 0;
                     }
                     break;
@@ -845,7 +845,7 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.R / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.R);//计算极限载荷
-                Para.Scx = 68.32 * Para.Fc * Math.Pow(Para.R, 3) / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scx = 68.32 * Para.Fc * Math.Pow(Para.R, 3) / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Math.PI * Para.R * Para.h * Para.h / Math.Pow(2, 3);//计算板簧体积
             }
             // The vertical limit deflection is zero for this type, and stiffness and energy use
@@ -867,7 +867,7 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.R = Math.Pow(2 * Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (113 * Para.F), 1.0 / 3.0);//已知求R
                     else
-                        Para.R = Math.Pow(9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (904 * Para.F), 1.0 / 3.0);
+                        Para.R = Math.Pow(3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (904 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -877,13 +877,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(113 * Math.Pow(Para.R, 3) * Para.F / (2 * Para.E * Para.b * Para.Sy), 1.0 / 3.0);//已知求h
                     else
-                        Para.h = Math.Pow(904 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Para.Sy), 1.0 / 4.0);
+                        Para.h = Math.Pow(904 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Para.Sy), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = 2 * Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sy / (113 * Math.Pow(Para.R, 3));//已知求F
                     else
-                        Para.F = 9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (904 * Math.Pow(Para.R, 3));
+                        Para.F = 3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sy / (904 * Math.Pow(Para.R, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -893,7 +893,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sy = 904 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算Sy
+                        Para.Sy = 904 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算Sy
                         Para.Sx = 0;
                     }
                     break;
@@ -913,7 +913,7 @@ namespace 机械设计
             {
                 Para.Sigma = 2 * Para.F * Para.R / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (2 * Para.R);//计算极限载荷
-                Para.Scy = 904 * Para.Fc * Math.Pow(Para.R, 3) / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scy = 904 * Para.Fc * Math.Pow(Para.R, 3) / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Math.PI * Para.R * Para.h * Para.h / 4;//计算板簧体积
             }
             Para.Scx = 0;
@@ -934,7 +934,7 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.R = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (18.8 * Para.F), 1.0 / 3.0);//已知求R
                     else
-                        Para.R = Math.Pow(9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (300.8 * Para.F), 1.0 / 3.0);
+                        Para.R = Math.Pow(3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (300.8 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -945,14 +945,14 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(18.8 * Math.Pow(Para.R, 3) * Para.F / (Para.E * Para.b * Para.Sx), 1.0 / 3.0);//已知求h
                     else
-                        Para.h = Math.Pow(300.8 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Para.Sx), 1.0 / 4.0);
+                        Para.h = Math.Pow(300.8 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Para.Sx), 1.0 / 4.0);
 
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (18.8 * Math.Pow(Para.R, 3));//已知求F
                     else
-                        Para.F = 9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (300.8 * Math.Pow(Para.R, 3));
+                        Para.F = 3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (300.8 * Math.Pow(Para.R, 3));
 
                     break;
                 case 6:
@@ -963,7 +963,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sx = 300.8 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//已知求Sx
+                        Para.Sx = 300.8 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sx
                         Para.Sy = 0;
                     }
                     break;
@@ -980,7 +980,7 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.R / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.R);//计算极限载荷
-                Para.Scx = 300.8 * Para.Fc * Math.Pow(Para.R, 3) / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scx = 300.8 * Para.Fc * Math.Pow(Para.R, 3) / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Math.PI * Para.R * Para.h * Para.h / 4;//计算板簧体积
             }
             Para.Scy = 0;
@@ -1002,7 +1002,7 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.L = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (18 * Para.F), 1.0 / 3.0);//已知求L
                     else
-                        Para.L = Math.Pow(3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (96 * Para.F), 1.0 / 3.0);
+                        Para.L = Math.Pow(Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (96 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)
@@ -1012,13 +1012,13 @@ namespace 机械设计
                     if (Para.SectionShape)
                         Para.h = Math.Pow(18 * Math.Pow(Para.L, 3) * Para.F / (Para.E * Para.b * Para.Sx), 1.0 / 3.0);//已知求h
                     else
-                        Para.h = Math.Pow(96 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Para.Sx), 1.0 / 4.0);
+                        Para.h = Math.Pow(96 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Para.Sx), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (18 * Math.Pow(Para.L, 3));//已知求F
                     else
-                        Para.F = 3.141592653589793 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (96 * Math.Pow(Para.L, 3));
+                        Para.F = Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (96 * Math.Pow(Para.L, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)
@@ -1028,7 +1028,7 @@ namespace 机械设计
                     }
                     else
                     {
-                        Para.Sx = 96 * Math.Pow(Para.L, 3) * Para.F / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//已知求Sx
+                        Para.Sx = 96 * Math.Pow(Para.L, 3) * Para.F / (Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sx
                         Para.Sy = 0;
                     }
                     break;
@@ -1044,7 +1044,7 @@ namespace 机械设计
             {
                 Para.Sigma = Para.F * Para.L / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.L);//计算极限载荷
-                Para.Scx = 96 * Para.Fc * Math.Pow(Para.L, 3) / (3.141592653589793 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scx = 96 * Para.Fc * Math.Pow(Para.L, 3) / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
             }
             // V is not set in this method, so V, and the mass Calculation derives from it, keep
             // whatever value Para already held.
@@ -1067,7 +1067,7 @@ namespace 机械设计
                     if (Para.SectionShape)//矩形
                         Para.R = Math.Pow(Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (113 * Para.F), 1.0 / 3.0);//已知求R
                     else//圆形
-                        Para.R = Math.Pow(9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (1808 * Para.F), 1.0 / 3.0);
+                        Para.R = Math.Pow(3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (1808 * Para.F), 1.0 / 3.0);
                     break;
                 case 3:
                     if (Para.SectionShape)//矩形
@@ -1077,13 +1077,13 @@ namespace 机械设计
                     if (Para.SectionShape)//矩形
                         Para.h = Math.Pow(113 * Math.Pow(Para.R, 3) * Para.F / (Para.E * Para.b * Para.Sx), 1.0 / 3.0);//已知求h
                     else//圆形
-                        Para.h = Math.Pow(1808 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Para.Sx), 1.0 / 4.0);
+                        Para.h = Math.Pow(1808 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Para.Sx), 1.0 / 4.0);
                     break;
                 case 5:
                     if (Para.SectionShape)//矩形
                         Para.F = Para.E * Para.b * Math.Pow(Para.h, 3) * Para.Sx / (113 * Math.Pow(Para.R, 3));//已知求F
                     else//圆形
-                        Para.F = 9.424777960769379 * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (1808 * Math.Pow(Para.R, 3));
+                        Para.F = 3 * Math.PI * Para.E * Math.Pow(Para.h, 4) * Para.Sx / (1808 * Math.Pow(Para.R, 3));
                     break;
                 case 6:
                     if (Para.SectionShape)//矩形
@@ -1093,7 +1093,7 @@ namespace 机械设计
                     }
                     else//圆形
                     {
-                        Para.Sx = 1808 * Math.Pow(Para.R, 3) * Para.F / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//已知求Sx
+                        Para.Sx = 1808 * Math.Pow(Para.R, 3) * Para.F / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//已知求Sx
                         Para.Sy = 0;
                     }
                     break;
@@ -1114,7 +1114,7 @@ namespace 机械设计
             {
                 Para.Sigma = 2 * Para.F * Para.R / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (2 * Para.R);//计算极限载荷
-                Para.Scx = 1808 * Para.Fc * Math.Pow(Para.R, 3) / (9.424777960769379 * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.Scx = 1808 * Para.Fc * Math.Pow(Para.R, 3) / (3 * Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
                 Para.V = Math.PI * Math.PI * Para.R * Para.h * Para.h / 2;//计算板簧体积
             }
             Para.Scy = 0;
