@@ -77,23 +77,23 @@ namespace 机械设计
         /// </summary>
         private void BS4_Colletion()
         {
-            BSC_Para.D = (double)BS4_DB_D.Value;
-            BSC_Para.Dm = (double)BS4_DB_Dm.Value;
-            BSC_Para.d = (double)BS4_DB_dd.Value;
-            BSC_Para.Z = (double)BS4_DB_Z.Value;
-            BSC_Para.t = (double)BS4_DB_t.Value;
-            BSC_Para.L0 = (double)BS4_DB_L0.Value;
-            BSC_Para.b1 = (double)BS4_DB_b1.Value;
-            BSC_Para.F1 = (double)BS4_DB_F1.Value;
-            BSC_Para.F2 = (double)BS4_DB_F2.Value;
-            BSC_Para.S1 = (double)BS4_DB_S1.Value;
-            BSC_Para.S2 = (double)BS4_DB_S2.Value;
-            BSC_Para.E = (double)BS4_DB_E.Value;
-            BSC_Para.Nu = (double)BS4_DB_Nu.Value;
-            BSC_Para.SigmaS = (double)BS4_DB_SigmaS.Value;
+            BSC_Para.D = BS4_DB_D.Value;
+            BSC_Para.Dm = BS4_DB_Dm.Value;
+            BSC_Para.d = BS4_DB_dd.Value;
+            BSC_Para.Z = BS4_DB_Z.Value;
+            BSC_Para.t = BS4_DB_t.Value;
+            BSC_Para.L0 = BS4_DB_L0.Value;
+            BSC_Para.b1 = BS4_DB_b1.Value;
+            BSC_Para.F1 = BS4_DB_F1.Value;
+            BSC_Para.F2 = BS4_DB_F2.Value;
+            BSC_Para.S1 = BS4_DB_S1.Value;
+            BSC_Para.S2 = BS4_DB_S2.Value;
+            BSC_Para.E = BS4_DB_E.Value;
+            BSC_Para.Nu = BS4_DB_Nu.Value;
+            BSC_Para.SigmaS = BS4_DB_SigmaS.Value;
             // The cast truncates toward zero, so an entry of 20.7 gives 20 data points.
-            BSC_Para.Data_Num = (int)(double)BS4_DB_DateNum.Value;
-            BSC_Para.Rou = (double)BS4_DB_Rou.Value;
+            BSC_Para.Data_Num = (int)BS4_DB_DateNum.Value;
+            BSC_Para.Rou = BS4_DB_Rou.Value;
         }
 
         private void BS4_BackPara(ref BSC_Parameters Para)

@@ -48,22 +48,22 @@ namespace 机械设计
                     FSS_L_K3T.Text = "0.65～0.70";
                     // K3 defaults to the lower end of the range shown in the hint; for example,
                     // 0.65～0.70 gives 0.65.
-                    FSS_DB_K3.Value = (double)0.65;
+                    FSS_DB_K3.Value = 0.65;
                     FSS_PB2.Image = 机械设计.Properties.Resources.平面涡卷弹簧_接触_铰式固定;
                     break;
                 case 1:
                     FSS_L_K3T.Text = "0.72～0.78";
-                    FSS_DB_K3.Value = (double)0.72;
+                    FSS_DB_K3.Value = 0.72;
                     FSS_PB2.Image = 机械设计.Properties.Resources.平面涡卷弹簧_接触_销式固定;
                     break;
                 case 2:
                     FSS_L_K3T.Text = "0.80～0.85";
-                    FSS_DB_K3.Value = (double)0.8;
+                    FSS_DB_K3.Value = 0.8;
                     FSS_PB2.Image = 机械设计.Properties.Resources.平面涡卷弹簧_接触_V形固定;
                     break;
                 case 3:
                     FSS_L_K3T.Text = "0.90～0.95";
-                    FSS_DB_K3.Value = (double)0.9;
+                    FSS_DB_K3.Value = 0.9;
                     FSS_PB2.Image = 机械设计.Properties.Resources.平面涡卷弹簧_接触_衬片固定;
                     break;
             }
