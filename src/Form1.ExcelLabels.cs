@@ -202,10 +202,10 @@ namespace 机械设计
         }
 
         /// <summary>
-        /// WS1_WriteData_Excel writes the torsion-spring values of TS_WriteData_Excel one row
+        /// TS1_WriteData_Excel writes the torsion-spring values of TS_WriteData_Excel one row
         /// higher and without the spring number.
         /// </summary>
-        private void WS1_WriteLabel_Excel(ref Worksheet sheet)
+        private void TS1_WriteLabel_Excel(ref Worksheet sheet)
         {
             TS_WriteLabels_Excel(sheet, -1);
         }

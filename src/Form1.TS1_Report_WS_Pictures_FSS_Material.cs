@@ -13,9 +13,9 @@ namespace 机械设计
         /// <summary>
         /// Writes the calculated values into the fixed report cells. Values go in columns B, D, F
         /// and H of rows 2 to 20, beside the bold label columns, so any cell move must match the
-        /// labels written by WS1_WriteLabel_Excel.
+        /// labels written by TS1_WriteLabel_Excel.
         /// </summary>
-        private void WS1_WriteData_Excel(ref Microsoft.Office.Interop.Excel.Worksheet sheet)
+        private void TS1_WriteData_Excel(ref Microsoft.Office.Interop.Excel.Worksheet sheet)
         {
             sheet.Cells[2, 2] = TS_CB_Material.Text + " " + TS_CB_Material_Brand.Text;
             // The hardness cell is filled only while the hardness choice is shown; otherwise cell
@@ -116,7 +116,7 @@ namespace 机械设计
             sheet.Cells[20, 8] = TS_DB_m.Text;
         }
 
-        private void WS1_B_Report_Click(object sender, EventArgs e)
+        private void TS1_B_Report_Click(object sender, EventArgs e)
         {
             base.Cursor = Cursors.WaitCursor;
             if (!IsExcelApp())
@@ -189,11 +189,11 @@ namespace 机械设计
                 sheet.get_Range("A18:H19").Interior.Color = Color.FromArgb(189, 215, 238);
                 sheet.get_Range("A20:H20").Interior.Color = Color.FromArgb(155, 194, 230);
                 // Labels are written only for a newly built sheet.
-                WS1_WriteLabel_Excel(ref sheet);
+                TS1_WriteLabel_Excel(ref sheet);
             }
             // Data is written whether the template or the new layout was used. Cells skipped by
             // the branches below keep whatever the opened workbook already held.
-            WS1_WriteData_Excel(ref sheet);
+            TS1_WriteData_Excel(ref sheet);
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Title = "保存";
             saveFileDialog.InitialDirectory = System.Windows.Forms.Application.StartupPath;
