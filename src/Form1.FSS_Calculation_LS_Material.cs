@@ -484,8 +484,7 @@ namespace 机械设计
         {
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
             FSS_Colletion();
-            double b;
-            if (!string.IsNullOrWhiteSpace(FSS_CB_b.Text) && !double.TryParse(FSS_CB_b.Text, out b))
+            if (!string.IsNullOrWhiteSpace(FSS_CB_b.Text) && !double.TryParse(FSS_CB_b.Text, out _))
             {
                 Cursor = System.Windows.Forms.Cursors.Default;
                 return;
