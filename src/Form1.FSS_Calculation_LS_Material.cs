@@ -238,9 +238,9 @@ namespace 机械设计
 
         /// <summary>
         /// Copies the form inputs into FSS_Para. Which boxes are read depends on the spring type,
-        /// because several boxes change meaning between types.
+        /// because several boxes change meaning between types. False when the width is not a number.
         /// </summary>
-        private void FSS_Colletion()
+        private bool FSS_Colletion()
         {
             FSS_Para.SectionShape = true;
             FSS_Para.Material = FSS_CB_Material.SelectedIndex;
@@ -275,7 +275,7 @@ namespace 机械设计
                 catch
                 {
                     MessageBox.Show("宽度b应是数值。", "提示");
-                    return;
+                    return false;
                 }
             }
             FSS_Para.h = FSS_DB_h.Value;
@@ -343,6 +343,7 @@ namespace 机械设计
             FSS_Para.Price_Processing = FSS_DB_Price_Processing.Value;
             FSS_Para.Price_Others = FSS_DB_Price_Others.Value;
             FSS_Para.Round_h = FSS_CB_h.Checked;
+            return true;
         }
 
         /// <summary>
@@ -483,8 +484,7 @@ namespace 机械设计
         private void FSS_B_Calculation_Click(object sender, EventArgs e)
         {
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            FSS_Colletion();
-            if (!string.IsNullOrWhiteSpace(FSS_CB_b.Text) && !double.TryParse(FSS_CB_b.Text, out _))
+            if (!FSS_Colletion())
             {
                 Cursor = System.Windows.Forms.Cursors.Default;
                 return;
