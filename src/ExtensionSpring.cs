@@ -374,6 +374,9 @@ namespace 机械设计 {
             if (Para.H2 > 0) {
                 Para.H2 -= Para.dH0;
             }
+            if (Para.Ha > 0) {
+                Para.Ha -= Para.dH0;
+            }
             // Sizing uses F2 scaled by lamdaF.
             double F00 = Para.F2 * 参数设置.lamdaF;
 
@@ -678,9 +681,6 @@ namespace 机械设计 {
                     Para.F1 = 0;
                     Para.INFO += "最小载荷F1应大于初拉力F0。" + Environment.NewLine;
                 }
-            }
-            if (Para.Ha > 0) {
-                Para.Ha -= Para.dH0;
             }
             if (Para.Ha >= Para.H0) {
                 Para.Sa = Para.Ha - Para.H0;
