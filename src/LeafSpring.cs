@@ -1039,15 +1039,15 @@ namespace 机械设计
                 Para.Sigma = 6 * Para.F * Para.L / (Para.b * Para.h * Para.h);//计算弯曲应力
                 Para.Fc = Para.b * Para.h * Para.h * Para.SigmaP / (6 * Para.L);//计算极限载荷
                 Para.Scx = 18 * Para.Fc * Math.Pow(Para.L, 3) / (Para.E * Para.b * Math.Pow(Para.h, 3));//计算极限变形
+                Para.V = Para.L * Para.b * Para.h;//计算板簧体积
             }
             else
             {
                 Para.Sigma = Para.F * Para.L / (0.1 * Math.Pow(Para.h, 3));//计算弯曲应力
                 Para.Fc = 0.1 * Math.Pow(Para.h, 3) * Para.SigmaP / (Para.L);//计算极限载荷
                 Para.Scx = 96 * Para.Fc * Math.Pow(Para.L, 3) / (Math.PI * Para.E * Math.Pow(Para.h, 4));//计算极限变形
+                Para.V = Math.PI * Para.L * Para.h * Para.h / 4;//计算板簧体积
             }
-            // V is not set in this method, so V, and the mass Calculation derives from it, keep
-            // whatever value Para already held.
             Para.Scy = 0;
             Para.Fp = Para.F / Para.Sx;//计算刚度
             Para.W = Para.F * Para.Sx / 2;//计算能量

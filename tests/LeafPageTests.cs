@@ -55,6 +55,23 @@ public class LeafPageTests
     }
 
     [Fact]
+    public void FormedSpringAGetsItsVolumeAndMass()
+    {
+        var form = Window.Start();
+        form.Get<ComboBox>("LS_CB_Type").SelectedIndex = 7; // 成形片弹簧A, deflection Sx
+        form.Box("LS_DB_L").Text = "50";
+        form.Box("LS_DB_b").Text = "10";
+        form.Box("LS_DB_h").Text = "1";
+        form.Box("LS_DB_F").Text = "8";
+        Window.Click(form, "LS_B_Calculation_Click");
+        // Sx = 18 F L³/(E b h³) = 18*8*125000/(119952*10) = 15.006; V = L b h = 500, m = 4.4 g
+        Assert.Equal(15.006, form.Box("LS_DB_Sx").Value, 3);
+        Assert.Equal(500, form.Box("LS_DB_V").Value, 3);
+        Assert.Equal(4.4, form.Box("LS_DB_m").Value, 3);
+        form.Close();
+    }
+
+    [Fact]
     public void RefusesTwoUnknowns()
     {
         var form = Calculated("0");
