@@ -6,12 +6,14 @@ using 机械设计;
 public class LeafPageTests
 {
     /// <summary>
-    /// The page's defaults (悬臂片弹簧, rectangular, static load, 锡青铜 QSn4-3) with a 50 mm
-    /// cantilever 10 wide and 1 thick under 8 N; the deflection Sy is left to solve.
+    /// The page's defaults (悬臂片弹簧 unless another type is given, rectangular, static load,
+    /// 锡青铜 QSn4-3) with a 50 mm spring 10 wide and 1 thick under 8 N; the deflection is left
+    /// to solve.
     /// </summary>
-    static 窗体_Form1 Calculated(string F)
+    static 窗体_Form1 Calculated(string F, int type = 0)
     {
         var form = Window.Start();
+        form.Get<ComboBox>("LS_CB_Type").SelectedIndex = type;
         form.Box("LS_DB_L").Text = "50";
         form.Box("LS_DB_b").Text = "10";
         form.Box("LS_DB_h").Text = "1";
@@ -57,13 +59,7 @@ public class LeafPageTests
     [Fact]
     public void FormedSpringAGetsItsVolumeAndMass()
     {
-        var form = Window.Start();
-        form.Get<ComboBox>("LS_CB_Type").SelectedIndex = 7; // 成形片弹簧A, deflection Sx
-        form.Box("LS_DB_L").Text = "50";
-        form.Box("LS_DB_b").Text = "10";
-        form.Box("LS_DB_h").Text = "1";
-        form.Box("LS_DB_F").Text = "8";
-        Window.Click(form, "LS_B_Calculation_Click");
+        var form = Calculated("8", 7); // 成形片弹簧A, deflection Sx
         // Sx = 18 F L³/(E b h³) = 18*8*125000/(119952*10) = 15.006; V = L b h = 500, m = 4.4 g
         Assert.Equal(15.006, form.Box("LS_DB_Sx").Value, 3);
         Assert.Equal(500, form.Box("LS_DB_V").Value, 3);
